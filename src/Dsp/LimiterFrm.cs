@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WindowsTemplate.Page.Dsp
+{
+    public partial class LimiterFrm : Form
+    {
+       
+    }
+}
