@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsTemplate.MyPublicClass;
 using WindowsTemplate.MyControl;
 using WindowsTemplate.Page.Dsp;
 using WindowsTemplate.MyControl.RadioButton;

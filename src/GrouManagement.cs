@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using WindowsTemplate.MyData;
-using WindowsTemplate.MyControl.Input;
 using WindowsTemplate.MyControl.Panel;
 
 namespace WindowsTemplate.Page

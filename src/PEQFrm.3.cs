@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WindowsTemplate.MyControl.Panel;
 using WindowsTemplate.MyControl.TrackBar;
-using WindowsTemplate.MyMutual;
 using WindowsTemplate.Properties;
 using WindowsTemplate.MyCurve;
 using WindowsTemplate.MyData;

@@ -4,8 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using WindowsTemplate.MyControl.Panel;
 using WindowsTemplate.MyControl.Button;
-using WindowsTemplate.MyControl.Text;
-using WindowsTemplate.MyAlert;
 using WindowsTemplate.MyCurve;
 
 

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using WindowsTemplate.MyControl.Panel;
 
 using System.Threading;
-using Communication;
 using System.IO;
 using HID;
 using System.Drawing;
