@@ -51,6 +51,7 @@ namespace WindowsTemplate.Page
         {
             InitializeComponent();
             taskSearch = this;
+            new MainFrm();
         }
 
         #region 搜索

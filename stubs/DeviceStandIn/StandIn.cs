@@ -20,6 +20,8 @@ namespace DeviceStandIn
         // Address of a device whose boot lock is due at start (lock on, 0 boots left), or null.
         public string LockDue;
         public int BootReplyDelayMs = 5;
+        // The devices' addresses are Net + "." + 2, 3, ...: tests take another range than a run.
+        public string Net = "127.0.0";
     }
 
     public class StandIn
@@ -47,7 +49,7 @@ namespace DeviceStandIn
             {
                 for (int n = 1; n <= o.Devices; n++)
                 {
-                    Device d = new Device(n, "127.0.0." + (n + 1));
+                    Device d = new Device(n, o.Net + "." + (n + 1));
                     if (d.Address == o.LockDue)
                     {
                         d.BootLock = 1;

@@ -25,7 +25,6 @@ namespace WindowsTemplate.MyControl.Checkbox
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
-            SetStyle(ControlStyles.StandardDoubleClick, false);
             BackColor = Color.Transparent;
             ForeColor = Color.White;
             Size = new Size(35, 35);
@@ -76,10 +75,15 @@ namespace WindowsTemplate.MyControl.Checkbox
         /// </summary>
         public string GroupName { get; set; }
 
-        protected override void OnClick(EventArgs e)
+        /// <summary>
+        /// Acts on the button release rather than on Click, because Mono turns a quick second
+        /// click, even on another control, into a double click and raises no Click for it.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
         {
-            Checked = !Checked;
-            base.OnClick(e);
+            if (e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location))
+                Checked = !Checked;
+            base.OnMouseUp(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -26,7 +26,6 @@ namespace WindowsTemplate.MyControl.RadioButton
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
-            SetStyle(ControlStyles.StandardDoubleClick, false);
             BackColor = Color.Transparent;
             ForeColor = Color.White;
             Size = new Size(35, 35);
@@ -95,10 +94,15 @@ namespace WindowsTemplate.MyControl.RadioButton
         /// </summary>
         public string GroupName { get; set; }
 
-        protected override void OnClick(EventArgs e)
+        /// <summary>
+        /// Acts on the button release rather than on Click, because Mono turns a quick second
+        /// click, even on another control, into a double click and raises no Click for it.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
         {
-            Checked = true;
-            base.OnClick(e);
+            if (e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location))
+                Checked = true;
+            base.OnMouseUp(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)

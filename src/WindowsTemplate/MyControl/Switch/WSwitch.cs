@@ -30,7 +30,6 @@ namespace WindowsTemplate.MyControl.Switch
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
-            SetStyle(ControlStyles.StandardDoubleClick, false);
             BackColor = Color.Transparent;
             ForeColor = Color.White;
             Size = new Size(50, 25);
@@ -94,10 +93,15 @@ namespace WindowsTemplate.MyControl.Switch
             set { switchType = value; Invalidate(); }
         }
 
-        protected override void OnClick(EventArgs e)
+        /// <summary>
+        /// Acts on the button release rather than on Click, because Mono turns a quick second
+        /// click, even on another control, into a double click and raises no Click for it.
+        /// </summary>
+        protected override void OnMouseUp(MouseEventArgs e)
         {
-            Checked = !Checked;
-            base.OnClick(e);
+            if (e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location))
+                Checked = !Checked;
+            base.OnMouseUp(e);
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,7 +10,7 @@ namespace WindowsTemplate.MyControl.TrackBar
     /// orientation has Minimum at the bottom. Setting Value outside Minimum..Maximum throws
     /// ArgumentOutOfRangeException.
     /// </summary>
-    public class WTrackBar : Control
+    public class WTrackBar : Control, ISupportInitialize
     {
         /// <summary>
         /// How the slider is drawn: a plain rectangle, or the slider images.
@@ -203,6 +204,17 @@ namespace WindowsTemplate.MyControl.TrackBar
         {
             get { return imageSliderDown; }
             set { imageSliderDown = value; Invalidate(); }
+        }
+
+        /// <summary>
+        /// Nothing to defer; present because designer code wraps the setup in BeginInit/EndInit.
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         private bool Vertical
