@@ -18,40 +18,45 @@ namespace WindowsTemplate.Tests
     /// </summary>
     public static class TestSupport
     {
-        public static StandIn Amps;
+        private static StandIn amps;
+        private static bool started;
         /// <summary>
         /// What each answered modal dialog showed (its caption and text).
         /// </summary>
         public static readonly List<string> Dialogs = new List<string>();
         private static readonly Queue<KeyValuePair<Type, Action<Form>>> answers = new Queue<KeyValuePair<Type, Action<Form>>>();
         private static readonly HashSet<Form> seen = new HashSet<Form>();
-        private static readonly object gate = new object();
+
+        public static StandIn Amps
+        {
+            get { Start(); return amps; }
+        }
 
         public static FrameFrm Window
         {
-            get
+            get { Start(); return FrameFrm.taskSearch; }
+        }
+
+        private static void Start()
+        {
+            lock (answers)
             {
-                lock (gate)
-                {
-                    if (Amps == null)
-                    {
-                        StartStandIn();
-                        Thread ui = new Thread(() => typeof(FrameFrm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
-                        ui.SetApartmentState(ApartmentState.STA);
-                        ui.Start();
-                        Eventually(() => FrameFrm.taskSearch != null && FrameFrm.taskSearch.IsHandleCreated && FrameFrm.taskSearch.Visible, 20000);
-                        Ui(() =>
-                        {
-                            HID.Hid.Port = Amps.Usb.Port;
-                            Settings.Default["SearchPort"] = Amps.SearchPort;
-                            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-                            t.Tick += (s, e) => AnswerDialogs();
-                            t.Start();
-                        });
-                    }
-                }
-                return FrameFrm.taskSearch;
+                if (started)
+                    return;
+                started = true;
             }
+            StartStandIn();
+            Thread ui = new Thread(() => typeof(FrameFrm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Eventually(() => FrameFrm.taskSearch != null && FrameFrm.taskSearch.IsHandleCreated && FrameFrm.taskSearch.Visible, 20000);
+            Ui(() =>
+            {
+                HID.Hid.Port = amps.Usb.Port;
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
+                t.Tick += (s, e) => AnswerDialogs();
+                t.Start();
+            });
         }
 
         /// <summary>
@@ -59,9 +64,9 @@ namespace WindowsTemplate.Tests
         /// </summary>
         public static void StartStandIn()
         {
-            Amps = StandIn.Start(new StandInOptions { Net = "127.0.1", SearchPort = 0, UsbPort = 0 });
-            Settings.Default["SearchPort"] = Amps.SearchPort;
-            HID.Hid.Port = Amps.Usb.Port;
+            amps = StandIn.Start(new StandInOptions { Net = "127.0.1", SearchPort = 0, UsbPort = 0 });
+            Settings.Default["SearchPort"] = amps.SearchPort;
+            HID.Hid.Port = amps.Usb.Port;
         }
 
         /// <summary>
@@ -69,6 +74,7 @@ namespace WindowsTemplate.Tests
         /// </summary>
         public static void Ui(Action action)
         {
+            Start();
             Exception error = null;
             FrameFrm.taskSearch.Invoke((MethodInvoker)delegate
             {
@@ -151,7 +157,7 @@ namespace WindowsTemplate.Tests
         /// </summary>
         public static Device Connect(int number = 0)
         {
-            Device d = Window == null ? null : Amps.Devices[number];
+            Device d = Amps.Devices[number];
             Ui(() =>
             {
                 FrameFrm.taskSearch.SearchDevices();

@@ -1,0 +1,112 @@
+using System.Linq;
+using System.Windows.Forms;
+using DeviceStandIn;
+using WindowsTemplate.Page;
+using Xunit;
+using static WindowsTemplate.Tests.TestSupport;
+
+namespace WindowsTemplate.Tests
+{
+    /// <summary>
+    /// Group management, renaming a group and renaming a device, from FrameFrm's overview.
+    /// </summary>
+    public class GroupTests
+    {
+        private static T Get<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        private static string GroupOf(Device d)
+        {
+            lock (d) return d.Group;
+        }
+
+        [Fact]
+        public void GroupManagementAddsAGroupAndMovesDevicesToIt()
+        {
+            Ui(() => Window.SearchDevices());
+            Dialogs.Clear();
+            Answer<GrouManagement>(f =>
+            {
+                Get<TextBox>(f, "newGroup").Text = new string('x', 49);
+                Click(Get<Label>(f, "Add"));
+                Get<TextBox>(f, "newGroup").Text = "Group C";
+                Click(Get<Label>(f, "Add"));
+                Get<TextBox>(f, "newGroup").Text = "Group C";
+                Click(Get<Label>(f, "Add"));
+                Assert.Equal(3, FrameFrm.Net_Group.Count);
+                Assert.Contains(All(Window.flowLayoutPanel1), c => c.Name == "Group C");
+                f.Group_L.SelectedItem = "Group A";
+                f.Group_R.SelectedItem = "Group C";
+                Click(Get<Label>(f, "Sing_R"));
+                Get<ListBox>(f, "ListBox_L").SelectedIndex = 0;
+                Click(Get<Label>(f, "Sing_R"));
+                Click(Get<Label>(f, "btn_OK"));
+            });
+            Ui(() => Window.MainMenuStrip.Items[1].PerformClick());
+            Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
+            Device amp1 = Amps.Devices[0];
+            Eventually(() => GroupOf(amp1) == "Group C");
+            Assert.Equal("Group A", GroupOf(Amps.Devices[2]));
+            Ui(() => Window.SearchDevices());
+            Assert.Equal("Group C", Ui(() => DeviceLabel(amp1.Address).Parent.Parent.Name));
+            lock (amp1) amp1.Group = "Group A";
+        }
+
+        [Fact]
+        public void RenamingAGroupRenamesItOnEveryDeviceOfIt()
+        {
+            Ui(() => Window.SearchDevices());
+            Dialogs.Clear();
+            Answer<ModifyGrouNameFrm>(f =>
+            {
+                Get<TextBox>(f, "GrouName").Text = new string('y', 49);
+                Click(Get<Label>(f, "OK"));
+            });
+            Ui(() => Click(Window.GrouName[1]));
+            Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
+            Answer<ModifyGrouNameFrm>(f =>
+            {
+                Get<TextBox>(f, "GrouName").Text = "Balcony";
+                Click(Get<Label>(f, "OK"));
+            });
+            Ui(() => Click(Window.GrouName[1]));
+            Eventually(() => GroupOf(Amps.Devices[1]) == "Balcony" && GroupOf(Amps.Devices[3]) == "Balcony");
+            Assert.Equal("Group A", GroupOf(Amps.Devices[0]));
+            Ui(() => Window.SearchDevices());
+            Assert.Equal(new[] { "Balcony", "Group A" }, FrameFrm.Net_Group);
+            foreach (Device d in Amps.Devices)
+                lock (d) d.Group = d.Number % 2 == 1 ? "Group A" : "Group B";
+        }
+
+        [Fact]
+        public void RenamingADeviceShowsAtOnceAndOnTheNextSearch()
+        {
+            Device d = Amps.Devices[2];
+            Ui(() => Window.SearchDevices());
+            Dialogs.Clear();
+            Answer<ModifyDevNameFrm>(f =>
+            {
+                Get<TextBox>(f, "DevName").Text = new string('z', 49);
+                Click(Get<Label>(f, "OK"));
+            });
+            Ui(() => Raise(DeviceLabel(d.Address), "MouseUp", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
+            System.Threading.Thread.Sleep(300);
+            lock (d) Assert.Equal("AMP-3", d.Name);
+
+            Answer<ModifyDevNameFrm>(f =>
+            {
+                Get<TextBox>(f, "DevName").Text = "Stage Left";
+                Click(Get<Label>(f, "OK"));
+            });
+            Ui(() => Raise(DeviceLabel(d.Address), "MouseUp", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            Assert.Equal("Stage Left", Ui(() => InfoFrm.taskSearch.label33.Text));
+            Eventually(() => { lock (d) return d.Name == "Stage Left"; });
+            Ui(() => Window.SearchDevices());
+            Assert.Equal("Stage Left  " + d.Address, Ui(() => DeviceLabel(d.Address).Text));
+            lock (d) d.Name = "AMP-3";
+        }
+    }
+}
