@@ -80,7 +80,7 @@ namespace WindowsTemplate.Page
             // sender. Second-channel controls on the other pages are usable only in Stereo.
             if (WRadioButton_ChannelAB[0].Checked)
             {
-                InputSourceFrm.taskSearch.wPanel3.Enabled = true;
+                InputSourceFrm.taskSearch.wPanel2.Enabled = true;
                 DelayFrm.taskSearch.wPanel3.Enabled = true;
                 DspSetFrm.taskSearch.INB.Enabled = true;
                 DspSetFrm.taskSearch.OUTB.Enabled = true;
@@ -95,7 +95,7 @@ namespace WindowsTemplate.Page
             }
             else
             {
-                InputSourceFrm.taskSearch.wPanel3.Enabled = false;
+                InputSourceFrm.taskSearch.wPanel2.Enabled = false;
                 DelayFrm.taskSearch.wPanel3.Enabled = false;
                 DspSetFrm.taskSearch.INB.Enabled = false;
                 DspSetFrm.taskSearch.OUTB.Enabled = false;

@@ -114,20 +114,16 @@ namespace WindowsTemplate.Page
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.wTableLayoutPanel1.SuspendLayout();
             this.wPanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHA)).BeginInit();
             this.wRoundPanel2.SuspendLayout();
             this.wRoundPanel1.SuspendLayout();
             this.wPanel2.SuspendLayout();
             this.wPanel3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHB)).BeginInit();
             this.wRoundPanel3.SuspendLayout();
             this.wRoundPanel4.SuspendLayout();
             this.wPanel4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHC)).BeginInit();
             this.wRoundPanel5.SuspendLayout();
             this.wRoundPanel6.SuspendLayout();
             this.wPanel5.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHD)).BeginInit();
             this.wRoundPanel7.SuspendLayout();
             this.wRoundPanel8.SuspendLayout();
             this.SuspendLayout();
@@ -1235,7 +1231,7 @@ namespace WindowsTemplate.Page
             // DelayFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(17)))), ((int)(((byte)(23)))));
             this.ClientSize = new System.Drawing.Size(990, 640);
             this.Controls.Add(this.wTableLayoutPanel1);
@@ -1245,7 +1241,6 @@ namespace WindowsTemplate.Page
             this.wTableLayoutPanel1.ResumeLayout(false);
             this.wPanel1.ResumeLayout(false);
             this.wPanel1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHA)).EndInit();
             this.wRoundPanel2.ResumeLayout(false);
             this.wRoundPanel2.PerformLayout();
             this.wRoundPanel1.ResumeLayout(false);
@@ -1253,21 +1248,18 @@ namespace WindowsTemplate.Page
             this.wPanel2.ResumeLayout(false);
             this.wPanel3.ResumeLayout(false);
             this.wPanel3.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHB)).EndInit();
             this.wRoundPanel3.ResumeLayout(false);
             this.wRoundPanel3.PerformLayout();
             this.wRoundPanel4.ResumeLayout(false);
             this.wRoundPanel4.PerformLayout();
             this.wPanel4.ResumeLayout(false);
             this.wPanel4.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHC)).EndInit();
             this.wRoundPanel5.ResumeLayout(false);
             this.wRoundPanel5.PerformLayout();
             this.wRoundPanel6.ResumeLayout(false);
             this.wRoundPanel6.PerformLayout();
             this.wPanel5.ResumeLayout(false);
             this.wPanel5.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.TrackBar_CHD)).EndInit();
             this.wRoundPanel7.ResumeLayout(false);
             this.wRoundPanel7.PerformLayout();
             this.wRoundPanel8.ResumeLayout(false);

@@ -97,6 +97,7 @@ namespace WindowsTemplate.Page
             Device.Sort();
             Net_Group.Sort();
             flowLayoutPanel1.Controls.Clear();
+            GrouName.Clear();
             for (int i = 0; i < Net_Group.Count; i++)
                 AddGrouPanel(i, Net_Group[i]);
             foreach (string record in Device)

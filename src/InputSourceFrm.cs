@@ -126,6 +126,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[3].Data.ANALOG = 0;
 
+            InfoFrm.taskSearch.InSourceTextDisp();
             SendData.SendToCachePool(1, 3, 3, MainFrm.channeData.INSignal[3].Data);
         }
 
@@ -136,6 +137,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[0].Data.DANTE = 0;
 
+            InfoFrm.taskSearch.InSourceTextDisp();
             SendData.SendToCachePool(1, 0, 3, MainFrm.channeData.INSignal[0].Data);
         }
 
@@ -146,6 +148,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[1].Data.DANTE = 0;
 
+            InfoFrm.taskSearch.InSourceTextDisp();
             SendData.SendToCachePool(1, 1, 3, MainFrm.channeData.INSignal[1].Data);
 
         }

@@ -54,7 +54,13 @@ namespace WindowsTemplate.Page
             InitializeComponent();
             BackColor = Color.FromArgb(10, 17, 23);
             taskSearch = this;
+            AddPage("Info", new InfoFrm(), 0);
+            AddPage("Input Source", new InputSourceFrm(), 1);
+            AddPage("Amp Mode", new AmpModeFrm(), 2);
             AddPage("Sensitivity", new AmpSensitivityFrm(), 3);
+            AddPage("Output Mode", new OutputSourceFrm(), 4);
+            AddPage("System", new SystemSetFrm(), 20, () => SystemSetFrm.taskSearch.Button_Click(SystemSetFrm.taskSearch.Parallel, null));
+            AddPage("DSP", new DspSetFrm(), 5, () => DspSetFrm.taskSearch.Button_Click(DspSetFrm.taskSearch.InDelay, null));
         }
 
         /// <summary>
@@ -123,9 +129,116 @@ namespace WindowsTemplate.Page
             {
                 switch (PageNum)
                 {
+                    case 0:
+                        InfoFrm.taskSearch.InSourceTextDisp();
+                        break;
+                    case 1:
+                        (channeData.InSignalType == 0 ? InputSourceFrm.taskSearch.Dante : InputSourceFrm.taskSearch.Aes).Checked = true;
+                        for (int i = 0; i < 4; i++)
+                        {
+                            InputSourceFrm.taskSearch.AnalogArray[i].Checked = channeData.INSignal[i].Data.ANALOG == 1;
+                            InputSourceFrm.taskSearch.DanteArray[i].Checked = channeData.INSignal[i].Data.DANTE == 1;
+                        }
+                        break;
+                    case 2:
+                        AmpModeFrm.taskSearch.WRadioButton_ChannelAB[channeData.AmpMode.Data.Mode_AB].Checked = true;
+                        AmpModeFrm.taskSearch.WRadioButton_ChannelCD[channeData.AmpMode.Data.Mode_CD].Checked = true;
+                        break;
                     case 3:
                         AmpSensitivityFrm.taskSearch.WRadioButton_ChannelAB[channeData.AmpSensitivity.Data.Sensitivity_AB].Checked = true;
                         AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[channeData.AmpSensitivity.Data.Sensitivity_CD].Checked = true;
+                        break;
+                    case 4:
+                        OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTAB[channeData.AmpOutMode.Data.OutModeAB].Checked = true;
+                        OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTCD[channeData.AmpOutMode.Data.OutModeCD].Checked = true;
+                        break;
+                    case 6:
+                    case 14:
+                        // Input or output delay, as DelayFrm.IO says; the handler writes the boxes.
+                        for (int i = 0; i < 4; i++)
+                        {
+                            DelayFrm d = DelayFrm.taskSearch;
+                            uint delay = (d.IO == 1 ? channeData.INCommon : channeData.OUTCommon)[i].Data.Delay;
+                            d.trackBar[i].Value = (int)Math.Min(delay, (uint)d.trackBar[i].Maximum);
+                            d.TrackBar_ValueChanged(d.trackBar[i], null);
+                        }
+                        break;
+                    case 7:
+                    case 8:
+                    case 9:
+                    case 10:
+                    case 15:
+                    case 16:
+                    case 17:
+                    case 18:
+                        // Input or output PEQ of channel A..D, as PEQFrm.IO and Ch say.
+                        PEQFrm.taskSearch.ChannelDisp();
+                        break;
+                    case 11:
+                        for (int i = 0; i < 4; i++)
+                        {
+                            ChannelData.limite l = channeData.INLimite[i].Data;
+                            Dsp.CompFrm c = Dsp.CompFrm.taskSearch;
+                            c.Switch[i].Checked = l.Switch == 1;
+                            c.Threshold[i].Text = (l.Threshold - 80).ToString();
+                            c.Ratio[i].Text = (l.Rate + 1).ToString();
+                            c.Attack[i].Text = (l.Attack + 1).ToString();
+                            c.Release[i].Text = (l.Release + 1).ToString();
+                            c.RefreshPanel[i].Refresh();
+                        }
+                        break;
+                    case 12:
+                        Dsp.MixMtxFrm.taskSearch.RoutDisp();
+                        break;
+                    case 13:
+                        Dsp.GainFrm.taskSearch.GainDisp();
+                        break;
+                    case 19:
+                        for (int i = 0; i < 4; i++)
+                        {
+                            ChannelData.limite l = channeData.OUTLimite[i].Data;
+                            Dsp.LimiterFrm c = Dsp.LimiterFrm.taskSearch;
+                            c.Switch[i].Checked = l.Switch == 1;
+                            c.Threshold[i].Text = (l.Threshold - 80).ToString();
+                            c.Ratio[i].Text = (l.Rate + 1).ToString();
+                            c.Attack[i].Text = (l.Attack + 1).ToString();
+                            c.Release[i].Text = (l.Release + 1).ToString();
+                        }
+                        break;
+                    case 24:
+                        for (int i = 0; i < 4; i++)
+                        {
+                            ChannelData.noise n = channeData.NoiseGate[i].Data;
+                            Dsp.GateFrm g = Dsp.GateFrm.taskSearch;
+                            g.Switch[i].Checked = n.Switch == 1;
+                            g.Threshold[i].Text = (n.Threshold - 120).ToString();
+                            g.Attack[i].Text = (n.Attack + 1).ToString();
+                            g.Release[i].Text = (n.Release + 1).ToString();
+                            g.MaintainTime[i].Text = (n.Maintain + 1).ToString();
+                            g.RefreshPanel[i].Refresh();
+                        }
+                        break;
+                    case 20:
+                    case 25:
+                        // Parallel and Update show nothing of the device's settings.
+                        break;
+                    case 21:
+                        NetWorkSetFrm.taskSearch.ShowIP();
+                        break;
+                    case 22:
+                        for (int i = 0; i < 30; i++)
+                            FactoryPresetFrm.taskSearch.ModeBtn[i].Text = channeData.ModeName[i];
+                        FactoryPresetFrm.taskSearch.CurrentModeName.Text = "Current working mode：" + channeData.ModeName[channeData.CurrentMode];
+                        FactoryPresetFrm.taskSearch.BootModeName.Text = "Boot working mode：" + channeData.ModeName[channeData.BootMode];
+                        break;
+                    case 23:
+                        SignalGeneratorFrm.taskSearch.SignalSwitch.Checked = channeData.Signal.Data.Switch != 0;
+                        SignalGeneratorFrm.taskSearch.Level.Value = channeData.Signal.Data.Level;
+                        SignalGeneratorFrm.taskSearch.SignalType.SelectedIndex = channeData.Signal.Data.Type;
+                        break;
+                    case 26:
+                        PasswordFrm.taskSearch.BootSwitch.Checked = channeData.BootSwitch != 0;
+                        PasswordFrm.taskSearch.BootTiers.Text = channeData.BootTiers.ToString();
                         break;
                 }
             }
@@ -203,8 +316,6 @@ namespace WindowsTemplate.Page
         /// </summary>
         public static void ShowDevice(string name)
         {
-            if (taskSearch == null)
-                new MainFrm();
             FrameFrm.taskSearch.Page.Controls.Clear();
             taskSearch.TopLevel = false;
             taskSearch.Show();
@@ -221,10 +332,19 @@ namespace WindowsTemplate.Page
         }
 
         /// <summary>
-        /// Refreshes the page shown after the device's data has (again) arrived.
+        /// Refreshes the page shown after the device's data has (again) arrived, the info page
+        /// and the amp modes' effects (FrameFrm's labels, the other pages' B and D panels).
         /// </summary>
         public void RefreshAll()
         {
+            // The name shows only as loaded: a rename writes label33 itself.
+            InfoFrm.taskSearch.label33.Text = DeviceName;
+            int page = PageNum;
+            PageNum = 0;
+            RefreshPage();
+            PageNum = 2;
+            RefreshPage();
+            PageNum = page;
             RefreshPage();
         }
 

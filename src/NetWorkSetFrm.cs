@@ -69,6 +69,27 @@ namespace WindowsTemplate.Page
             taskSearch = this;
         }
         
+        /// <summary>
+        /// Shows the device's IP mode, address, mask and gateway from channeData.
+        /// </summary>
+        public void ShowIP()
+        {
+            MyData.ChannelData c = MainFrm.channeData;
+            (c.IPObtain == 0 ? Auto : Manual).Checked = true;
+            Address1.Text = c.IPAddress.Data.IP1.ToString();
+            Address2.Text = c.IPAddress.Data.IP2.ToString();
+            Address3.Text = c.IPAddress.Data.IP3.ToString();
+            Address4.Text = c.IPAddress.Data.IP4.ToString();
+            Mask1.Text = c.Mask.Data.IP1.ToString();
+            Mask2.Text = c.Mask.Data.IP2.ToString();
+            Mask3.Text = c.Mask.Data.IP3.ToString();
+            Mask4.Text = c.Mask.Data.IP4.ToString();
+            Gateway1.Text = c.Gateway.Data.IP1.ToString();
+            Gateway2.Text = c.Gateway.Data.IP2.ToString();
+            Gateway3.Text = c.Gateway.Data.IP3.ToString();
+            Gateway4.Text = c.Gateway.Data.IP4.ToString();
+        }
+
         private void Save_Click(object sender, EventArgs e)
         {
             try
@@ -232,7 +253,8 @@ namespace WindowsTemplate.Page
             // 
             this.wTableLayoutPanel1.ColumnCount = 3;
             this.wTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 45F));
-            this.wTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 510F));
+            // Wide enough for Apply once the controls are scaled to Mono's larger default font.
+            this.wTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 600F));
             this.wTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 55F));
             this.wTableLayoutPanel1.Controls.Add(this.wPanel1, 1, 1);
             this.wTableLayoutPanel1.Controls.Add(this.label3, 2, 0);

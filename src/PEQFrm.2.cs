@@ -370,6 +370,7 @@ namespace WindowsTemplate.Page
                     tempx = GetX_byFreq(MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Freq);
                     tempy = GetY_byGain(MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Gain - 120);
                 }
+                filters[i].param.G = 0;
                 filters[i].SetArea(this.Curve, tempx, tempy);
             }
 
@@ -851,17 +852,16 @@ namespace WindowsTemplate.Page
         {
             if (IO == 1)
             {
-                // A stored Mute of 1 switches to 0 with the selected image, and 0 switches to 1
-                // with the default image.
+                // Mute 1 is muted and shows the selected image, as Phase 1 does.
                 if (MainFrm.channeData.INCommon[Ch].Data.Mute == 1)
                 {
                     MainFrm.channeData.INCommon[Ch].Data.Mute = 0;
-                    Bt_Mute.Image = Resources.GainMuteSelected;
+                    Bt_Mute.Image = Resources.GainMuteDefault;
                 }
                 else
                 {
                     MainFrm.channeData.INCommon[Ch].Data.Mute = 1;
-                    Bt_Mute.Image = Resources.GainMuteDefault;
+                    Bt_Mute.Image = Resources.GainMuteSelected;
                 }
                 SendData.SendToCachePool(IO, Ch, 0x00, MainFrm.channeData.INCommon[Ch].Data);
             }
@@ -870,12 +870,12 @@ namespace WindowsTemplate.Page
                 if (MainFrm.channeData.OUTCommon[Ch].Data.Mute == 1)
                 {
                     MainFrm.channeData.OUTCommon[Ch].Data.Mute = 0;
-                    Bt_Mute.Image = Resources.GainMuteSelected;
+                    Bt_Mute.Image = Resources.GainMuteDefault;
                 }
                 else
                 {
                     MainFrm.channeData.OUTCommon[Ch].Data.Mute = 1;
-                    Bt_Mute.Image = Resources.GainMuteDefault;
+                    Bt_Mute.Image = Resources.GainMuteSelected;
                 }
                 SendData.SendToCachePool(IO, Ch, 0x00, MainFrm.channeData.OUTCommon[Ch].Data);
             }

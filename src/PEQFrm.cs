@@ -5,12 +5,181 @@ using System.Windows.Forms;
 using WindowsTemplate.MyControl.Panel;
 using WindowsTemplate.MyControl.Button;
 using WindowsTemplate.MyCurve;
+using WindowsTemplate.MyData;
 
 
 namespace WindowsTemplate.Page
 {
     public partial class PEQFrm : System.Windows.Forms.Form
     {
+        public PEQFrm()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            InitializeComponent();
+            taskSearch = this;
+            InitialLogNum();
+            Initial_Filters();
+        }
+
+        /// <summary>
+        /// Puts the channel's bands, crossover, gain, mute, phase and bypass from channeData into
+        /// the filters and controls, with no band chosen. MainFrm.RefreshPage calls it.
+        /// </summary>
+        public void ChannelDisp()
+        {
+            ChannelData._eq eq = IO == 1 ? MainFrm.channeData.INEQ[Ch] : MainFrm.channeData.OUTEQ[Ch];
+            ChannelData._xover xo = IO == 1 ? MainFrm.channeData.INXover[Ch] : MainFrm.channeData.OUTXover[Ch];
+            ChannelData._common com = IO == 1 ? MainFrm.channeData.INCommon[Ch] : MainFrm.channeData.OUTCommon[Ch];
+            for (int i = 0; i < FilterCount; i++)
+            {
+                // A bypassed band is drawn flat; its gain is kept for when it is bypassed no more.
+                float gain = (eq.Data[i].Gain - 120) / 10f;
+                (IO == 1 ? InByPassValue : OutByPassValue)[Ch, i] = gain;
+                filters[i].param.F = eq.Data[i].Freq;
+                filters[i].param.G = eq.Data[i].ByPass == 1 ? 0 : gain;
+                filters[i].param.QS = 295 - eq.Data[i].Q;
+                filters[i].param.FT = eq.Data[i].Type;
+            }
+            filter_hpf.param.F = xo.Data.HPF;
+            filter_lpf.param.F = xo.Data.LPF;
+            HPFType.SelectedIndex = xo.Data.HT * 4 + xo.Data.HS;
+            LPFType.SelectedIndex = xo.Data.LT * 4 + xo.Data.LS;
+            HPF_Freq.Text = xo.Data.HPF.ToString();
+            LPF_Freq.Text = xo.Data.LPF.ToString();
+            Bt_HPF.Text = hpfstr + xo.Data.HPF;
+            Bt_LPF.Text = lpfstr + xo.Data.LPF;
+
+            TrackBar_Volume.Value = com.Data.Gain;
+            Volume.Text = ((TrackBar_Volume.Value - 1000) / 10.0f).ToString("0.0");
+            Bt_Mute.Image = com.Data.Mute == 1 ? Properties.Resources.GainMuteSelected : Properties.Resources.GainMuteDefault;
+            Bt_Phase.Image = com.Data.Phase == 1 ? Properties.Resources.GainPhaseSelected : Properties.Resources.GainPhaseDefault;
+            labByPass.Visible = MainFrm.channeData.AllByPass[IO - 1, Ch] == 1;
+            ByPass.Image = labByPass.Visible ? Properties.Resources.PEQBtSelect : Properties.Resources.PEQBtDefault;
+
+            filterIdx = -1;
+            Button_ClickDisp(0);
+            Coowned.IsRefresh = true;
+            Curve.Invalidate();
+        }
+
+        private void Curve_Paint(object sender, PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            DrawTable(g);
+            UpdateView();
+            DrawLevelStr(g);
+            DrawFreqStr(g);
+            DrawFilterCurve(g);
+            g.ResetTransform();
+            DrawFilterPoint(g);
+            DrawFilterPoint_PF(g, "HPF", filter_hpf);
+            DrawFilterPoint_PF(g, "LPF", filter_lpf);
+        }
+
+        /// <summary>
+        /// A press on a point chooses its band (or the HPF / LPF) and opens its editor.
+        /// </summary>
+        private void Curve_MouseDown(object sender, MouseEventArgs e)
+        {
+            int idx = CheckFilterSelected(e.Location, true);
+            if (idx < 0)
+                return;
+            filterOverIdx = idx;
+            if (idx < FilterCount)
+                Button_Click(BtEQ[idx], null);
+            else
+                Button_Click(idx == FilterIndex_HPF ? Bt_HPF : Bt_LPF, null);
+            SetCursorPos(e.Location);
+            Curve.Invalidate();
+        }
+
+        /// <summary>
+        /// Dragging the chosen point sets its frequency (and a band's gain) in the filter and in
+        /// channeData; without a button held it only marks the point under the mouse.
+        /// </summary>
+        private void Curve_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && filterOverIdx >= 0 && filterOverIdx == filterSelectedIdx)
+            {
+                int freq = (int)GetFreq_byX(e.X);
+                if (filterOverIdx < FilterCount)
+                {
+                    float gain = (float)Math.Round(Math.Max(-12, Math.Min(12, GetGain_byY(e.Y))), 1);
+                    filters[filterOverIdx].param.F = freq;
+                    filters[filterOverIdx].param.G = gain;
+                    ChannelData._eq eq = IO == 1 ? MainFrm.channeData.INEQ[Ch] : MainFrm.channeData.OUTEQ[Ch];
+                    eq.Data[filterOverIdx].Freq = (ushort)freq;
+                    eq.Data[filterOverIdx].Gain = (ushort)Math.Round(gain * 10 + 120);
+                }
+                else
+                {
+                    ChannelData._xover xo = IO == 1 ? MainFrm.channeData.INXover[Ch] : MainFrm.channeData.OUTXover[Ch];
+                    if (filterOverIdx == FilterIndex_HPF)
+                    {
+                        filter_hpf.param.F = freq;
+                        xo.Data.HPF = (ushort)freq;
+                    }
+                    else
+                    {
+                        filter_lpf.param.F = freq;
+                        xo.Data.LPF = (ushort)freq;
+                    }
+                }
+                Coowned.IsRefresh = true;
+            }
+            else
+            {
+                filterOverIdx = CheckFilterSelected(e.Location, false);
+            }
+            Curve.Invalidate();
+        }
+
+        /// <summary>
+        /// Releasing the chosen point sends where it was dragged to.
+        /// </summary>
+        private void Curve_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (filterSelectedIdx < 0 || filterOverIdx != filterSelectedIdx)
+                return;
+            if (filterSelectedIdx < FilterCount)
+            {
+                ChannelData._eq eq = IO == 1 ? MainFrm.channeData.INEQ[Ch] : MainFrm.channeData.OUTEQ[Ch];
+                SendData.SendToCachePool(IO, Ch, (byte)(0x10 + filterSelectedIdx), eq.Data[filterSelectedIdx]);
+            }
+            else
+            {
+                ChannelData._xover xo = IO == 1 ? MainFrm.channeData.INXover[Ch] : MainFrm.channeData.OUTXover[Ch];
+                SendData.SendToCachePool(IO, Ch, 0x01, xo.Data);
+            }
+        }
+
+        private void Curve_MouseLeave(object sender, EventArgs e)
+        {
+            filterOverIdx = -1;
+            Curve.Invalidate();
+        }
+
+        private void Curve_Redraw(object sender, EventArgs e)
+        {
+            Curve.Invalidate();
+        }
+
+        /// <summary>
+        /// Under Mono a control still shown when the page leaves its panel stays drawn once it is
+        /// hidden after the page is back; so what ChannelDisp shows again is hidden here first.
+        /// </summary>
+        private void PEQFrm_ParentChanged(object sender, EventArgs e)
+        {
+            if (Parent != null)
+                return;
+            labByPass.Visible = false;
+            PanelEQText.Visible = false;
+            PanelLPFText.Visible = false;
+            foreach (WPanel p in EQWPanel)
+                p.Visible = false;
+        }
+
         /// <summary>
         /// Returns the index of the first enabled band whose hit area contains p. If no band
         /// matches, the HPF and then the LPF are tried, and -1 means nothing is under the point.

@@ -27,6 +27,8 @@ namespace WindowsTemplate.Page
         UpdateFrm updateFrm = new UpdateFrm();
         //Password界面
         PasswordFrm passwordFrm = new PasswordFrm();
+        // Whether updateFrm.Init has run.
+        bool updateInit;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -155,6 +157,12 @@ namespace WindowsTemplate.Page
                         updateFrm.FormBorderStyle = FormBorderStyle.None;
                         updateFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(updateFrm);
+                        // Init logs through Invoke, which needs the handle the first Show makes.
+                        if (!updateInit)
+                        {
+                            updateInit = true;
+                            updateFrm.Init();
+                        }
                         MainFrm.taskSearch.RefreshPage();
                         break;
                     }
@@ -312,6 +320,7 @@ namespace WindowsTemplate.Page
             this.Parallel.TabIndex = 0;
             this.Parallel.Text = "Parallel Setting";
             this.Parallel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Parallel.Click += new System.EventHandler(this.Button_Click);
             // 
             // Password
             // 
@@ -361,8 +370,7 @@ namespace WindowsTemplate.Page
         public System.Windows.Forms.Label Signal;
         public System.Windows.Forms.Label NetWork;
         /// <summary>
-        /// The Parallel label has no Click handler attached in InitializeComponent, so clicking it
-        /// never reaches Button_Click; it starts out drawn as the selected tab.
+        /// It starts out drawn as the selected tab.
         /// </summary>
         public System.Windows.Forms.Label Parallel;
         public System.Windows.Forms.Label Password;

@@ -27,6 +27,8 @@ namespace WindowsTemplate.Tests
         {
             Ui(() => Window.SearchDevices());
             Dialogs.Clear();
+            int groups = 0, moved = 0;
+            bool panel = false;
             Answer<GrouManagement>(f =>
             {
                 Get<TextBox>(f, "newGroup").Text = new string('x', 49);
@@ -35,23 +37,34 @@ namespace WindowsTemplate.Tests
                 Click(Get<Label>(f, "Add"));
                 Get<TextBox>(f, "newGroup").Text = "Group C";
                 Click(Get<Label>(f, "Add"));
-                Assert.Equal(3, FrameFrm.Net_Group.Count);
-                Assert.Contains(All(Window.flowLayoutPanel1), c => c.Name == "Group C");
+                groups = FrameFrm.Net_Group.Count;
+                panel = All(Window.flowLayoutPanel1).Any(c => c.Name == "Group C");
                 f.Group_L.SelectedItem = "Group A";
                 f.Group_R.SelectedItem = "Group C";
+                Get<ListBox>(f, "ListBox_L").SelectedIndex = -1;
                 Click(Get<Label>(f, "Sing_R"));
                 Get<ListBox>(f, "ListBox_L").SelectedIndex = 0;
                 Click(Get<Label>(f, "Sing_R"));
+                moved = Get<ListBox>(f, "ListBox_R").Items.Count;
                 Click(Get<Label>(f, "btn_OK"));
             });
             Ui(() => Window.MainMenuStrip.Items[1].PerformClick());
             Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
+            Assert.Equal(3, groups);
+            Assert.True(panel);
+            Assert.Equal(1, moved);
             Device amp1 = Amps.Devices[0];
             Eventually(() => GroupOf(amp1) == "Group C");
             Assert.Equal("Group A", GroupOf(Amps.Devices[2]));
             Ui(() => Window.SearchDevices());
             Assert.Equal("Group C", Ui(() => DeviceLabel(amp1.Address).Parent.Parent.Name));
-            lock (amp1) amp1.Group = "Group A";
+            Reset();
+        }
+
+        private static void Reset()
+        {
+            foreach (Device d in Amps.Devices)
+                lock (d) d.Group = d.Number % 2 == 1 ? "Group A" : "Group B";
         }
 
         [Fact]
@@ -76,8 +89,7 @@ namespace WindowsTemplate.Tests
             Assert.Equal("Group A", GroupOf(Amps.Devices[0]));
             Ui(() => Window.SearchDevices());
             Assert.Equal(new[] { "Balcony", "Group A" }, FrameFrm.Net_Group);
-            foreach (Device d in Amps.Devices)
-                lock (d) d.Group = d.Number % 2 == 1 ? "Group A" : "Group B";
+            Reset();
         }
 
         [Fact]

@@ -3015,7 +3015,7 @@ namespace WindowsTemplate.Page.Dsp
             // CompFrm
             // 
             AutoScaleDimensions = new SizeF(6F, 12F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             BackColor = Color.FromArgb(10, 17, 23);
             ClientSize = new Size(990, 640);
             Controls.Add(wPanel61);

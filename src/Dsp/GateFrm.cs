@@ -144,10 +144,8 @@ namespace WindowsTemplate.Page.Dsp
                             }
                             MaintainTime[txt.TabIndex].Text = Value.ToString();
                             // Maintain, Attack and Release are sent as the millisecond value minus
-                            // one, so 1 ms goes out as 0 and 500 ms as 499. The cast to byte keeps
-                            // only the low eight bits, so values above 256 do not reach the device
-                            // as typed.
-                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (byte)(Value - 1);
+                            // one, so 1 ms goes out as 0 and 500 ms as 499.
+                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (ushort)(Value - 1);
                             SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                                 MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
                         }
@@ -171,7 +169,7 @@ namespace WindowsTemplate.Page.Dsp
                                             if (float.Parse(MaintainTime[txt.TabIndex].Text) <= Value)
                                             {
                                                 MaintainTime[txt.TabIndex].Text = Value.ToString();
-                                                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (byte)(Value - 1);
+                                                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (ushort)(Value - 1);
                                             }
                                         }
                                         break;
@@ -183,7 +181,7 @@ namespace WindowsTemplate.Page.Dsp
                                     }
                             }
                             Attack[txt.TabIndex].Text = Value.ToString();
-                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Attack = (byte)(Value - 1);
+                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Attack = (ushort)(Value - 1);
                             SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                                 MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
                         }
@@ -207,7 +205,7 @@ namespace WindowsTemplate.Page.Dsp
                                     }
                             }
                             Release[txt.TabIndex].Text = Value.ToString();
-                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Release = (byte)(Value - 1);
+                            MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Release = (ushort)(Value - 1);
                             SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                                 MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
                         }
@@ -266,9 +264,9 @@ namespace WindowsTemplate.Page.Dsp
                 if (float.Parse(MaintainTime[txt.TabIndex].Text) <= Value)
                 {
                     MaintainTime[txt.TabIndex].Text = Value.ToString();
-                    MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (byte)(Value - 1);
+                    MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (ushort)(Value - 1);
                 }
-                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Attack = (byte)(Value - 1);
+                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Attack = (ushort)(Value - 1);
                 SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                     MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
             }
@@ -297,7 +295,7 @@ namespace WindowsTemplate.Page.Dsp
                 if (Value > 2000) Value = 2000;
                 if (Value < 1) Value = 1;
                 txt.Text = Value.ToString();
-                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Release = (byte)(Value - 1);
+                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Release = (ushort)(Value - 1);
                 SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                     MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
             }
@@ -358,7 +356,7 @@ namespace WindowsTemplate.Page.Dsp
                 if (Value < float.Parse(Attack[txt.TabIndex].Text))
                     Value = float.Parse(Attack[txt.TabIndex].Text);
                 txt.Text = Value.ToString();
-                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (byte)(Value - 1);
+                MainFrm.channeData.NoiseGate[txt.TabIndex].Data.Maintain = (ushort)(Value - 1);
                 SendData.SendToCachePool(1, (byte)txt.TabIndex, 4,
                     MainFrm.channeData.NoiseGate[txt.TabIndex].Data);
             }
@@ -3385,7 +3383,7 @@ namespace WindowsTemplate.Page.Dsp
             // GateFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(17)))), ((int)(((byte)(23)))));
             this.ClientSize = new System.Drawing.Size(990, 640);
             this.Controls.Add(this.wTableLayoutPanel1);

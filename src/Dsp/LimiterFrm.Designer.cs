@@ -133,7 +133,8 @@ namespace WindowsTemplate.Page.Dsp
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                float Threshold = float.Parse(TextBox.Text);
+                float Threshold;
+                if (!float.TryParse(TextBox.Text, out Threshold)) return;
                 if (Threshold > 20) Threshold = 20;
                 if (Threshold < -80) Threshold = -80;
                 TextBox.Text = Threshold + "";
@@ -158,7 +159,8 @@ namespace WindowsTemplate.Page.Dsp
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                float Ratio = float.Parse(TextBox.Text);
+                float Ratio;
+                if (!float.TryParse(TextBox.Text, out Ratio)) return;
                 if (Ratio > 128) Ratio = 128;
                 if (Ratio < 1) Ratio = 1;
                 TextBox.Text = Ratio + "";
@@ -183,7 +185,8 @@ namespace WindowsTemplate.Page.Dsp
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                float Attack = float.Parse(TextBox.Text);
+                float Attack;
+                if (!float.TryParse(TextBox.Text, out Attack)) return;
                 if (Attack > 500) Attack = 500;
                 if (Attack < 1) Attack = 1;
                 TextBox.Text = Attack + "";
@@ -208,7 +211,8 @@ namespace WindowsTemplate.Page.Dsp
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                float Release = float.Parse(TextBox.Text);
+                float Release;
+                if (!float.TryParse(TextBox.Text, out Release)) return;
                 if (Release > 2000) Release = 2000;
                 if (Release < 1) Release = 1;
                 TextBox.Text = Release + "";
@@ -2629,7 +2633,7 @@ namespace WindowsTemplate.Page.Dsp
             // LimiterFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(17)))), ((int)(((byte)(23)))));
             this.ClientSize = new System.Drawing.Size(990, 640);
             this.Controls.Add(this.wTableLayoutPanel10);

@@ -89,7 +89,7 @@ namespace WindowsTemplate.MyControl.TrackBar
                 minimum = value;
                 if (maximum < minimum)
                     maximum = minimum;
-                SetValue(Math.Max(current, minimum));
+                current = Math.Max(current, minimum);
                 Invalidate();
             }
         }
@@ -105,7 +105,7 @@ namespace WindowsTemplate.MyControl.TrackBar
                 maximum = value;
                 if (minimum > maximum)
                     minimum = maximum;
-                SetValue(Math.Min(current, maximum));
+                current = Math.Min(current, maximum);
                 Invalidate();
             }
         }
