@@ -59,8 +59,8 @@ namespace WindowsTemplate.Page
             AddPage("Amp Mode", new AmpModeFrm(), 2);
             AddPage("Sensitivity", new AmpSensitivityFrm(), 3);
             AddPage("Output Mode", new OutputSourceFrm(), 4);
-            AddPage("System", new SystemSetFrm(), 20, () => SystemSetFrm.taskSearch.Button_Click(SystemSetFrm.taskSearch.Parallel, null));
             AddPage("DSP", new DspSetFrm(), 5, () => DspSetFrm.taskSearch.Button_Click(DspSetFrm.taskSearch.InDelay, null));
+            AddPage("System", new SystemSetFrm(), 20, () => SystemSetFrm.taskSearch.Button_Click(SystemSetFrm.taskSearch.Parallel, null));
         }
 
         /// <summary>
@@ -102,7 +102,8 @@ namespace WindowsTemplate.Page
                 selected = item;
                 item.ForeColor = Color.White;
                 Page.Controls.Clear();
-                page.TopLevel = false;
+                if (page.TopLevel)
+                    page.TopLevel = false;
                 page.Show();
                 page.FormBorderStyle = FormBorderStyle.None;
                 page.Dock = DockStyle.Fill;
@@ -276,7 +277,7 @@ namespace WindowsTemplate.Page
             address = ip;
             channeData = NewChannelData();
             channeData.ConnectMethod = 1;
-            return Load();
+            return LoadDevice();
         }
 
         /// <summary>
@@ -291,10 +292,10 @@ namespace WindowsTemplate.Page
             address = null;
             channeData = NewChannelData();
             channeData.ConnectMethod = 2;
-            return Load();
+            return LoadDevice();
         }
 
-        private static bool Load()
+        private static bool LoadDevice()
         {
             buffer = new byte[0];
             loaded.Reset();
@@ -316,12 +317,17 @@ namespace WindowsTemplate.Page
         /// </summary>
         public static void ShowDevice(string name)
         {
-            FrameFrm.taskSearch.Page.Controls.Clear();
-            taskSearch.TopLevel = false;
-            taskSearch.Show();
-            taskSearch.FormBorderStyle = FormBorderStyle.None;
-            taskSearch.Dock = DockStyle.Fill;
-            FrameFrm.taskSearch.Page.Controls.Add(taskSearch);
+            // Hosted again only when it is not: Mono leaves stale children drawn on a re-host.
+            if (!FrameFrm.taskSearch.Page.Controls.Contains(taskSearch))
+            {
+                FrameFrm.taskSearch.Page.Controls.Clear();
+                if (taskSearch.TopLevel)
+                    taskSearch.TopLevel = false;
+                taskSearch.Show();
+                taskSearch.FormBorderStyle = FormBorderStyle.None;
+                taskSearch.Dock = DockStyle.Fill;
+                FrameFrm.taskSearch.Page.Controls.Add(taskSearch);
+            }
             FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：" + name;
             if (taskSearch.Page.Controls.Count == 0)
                 taskSearch.openers[0](null, null);

@@ -100,6 +100,7 @@ namespace WindowsTemplate.Tests
             Assert.Equal("Current Connection：Null", Ui(() => Window.CurrentConnection.Text));
             Assert.Empty(Ui(() => Window.Page.Controls.Cast<Control>().ToArray()));
             Assert.Null(Window.state);
+            lock (d) d.BootLock = 0;
         }
 
         [Fact]

@@ -83,6 +83,7 @@ namespace WindowsTemplate.Tests
             Connect(2);
             Connect(3);
             Assert.True(Ui(() => n.Auto.Checked));
+            d.SetFactoryDefaults();
         }
 
         [Fact]
@@ -188,6 +189,7 @@ namespace WindowsTemplate.Tests
             Assert.Equal("Vocals", Ui(() => p.ModeBtn[4].Text));
             Assert.Equal("Current working mode：Vocals", Ui(() => p.CurrentModeName.Text));
             Assert.Equal("Boot working mode：Vocals", Ui(() => p.BootModeName.Text));
+            d.SetFactoryDefaults();
         }
 
         [Fact]
@@ -248,6 +250,7 @@ namespace WindowsTemplate.Tests
             Connect(2);
             Connect(3);
             Assert.True(Ui(() => s.SignalSwitch.Checked && s.Level.Value == 40 && s.LevelValue.Text == "40" && s.SignalType.SelectedIndex == 2));
+            d.SetFactoryDefaults();
         }
 
         /// <summary>
@@ -376,7 +379,7 @@ namespace WindowsTemplate.Tests
             Assert.Contains(Dialogs, t => t.EndsWith("Password error, please re-enter"));
             Assert.NotNull(MainFrm.ClientSocket);
             Eventually(() => { lock (d) return d.BootLock == 0; });
-            lock (d) d.Password = 111111;
+            d.SetFactoryDefaults();
         }
 
         [Fact]
