@@ -333,6 +333,14 @@ namespace WindowsTemplate.Page
                 taskSearch.openers[0](null, null);
             taskSearch.RefreshAll();
             taskSearch.Heartbeat_Timer.Start();
+            CheckLock();
+        }
+
+        /// <summary>
+        /// Shows the lock when the device says it is due.
+        /// </summary>
+        private static void CheckLock()
+        {
             if (channeData.BootSwitch != 0 && channeData.RemainingTimes == 0)
                 new LockFrm().ShowDialog();
         }
@@ -540,12 +548,14 @@ namespace WindowsTemplate.Page
             {
                 int times = IsReconnectionTimes + 1;
                 if (ConnectNet(address))
-                    RefreshAll();
-                else
                 {
-                    IsRecon = true;
-                    IsReconnectionTimes = times;
+                    Heartbeat_Timer.Start();
+                    RefreshAll();
+                    CheckLock();
+                    return;
                 }
+                IsRecon = true;
+                IsReconnectionTimes = times;
                 Heartbeat_Timer.Start();
                 return;
             }

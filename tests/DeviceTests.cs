@@ -85,6 +85,7 @@ namespace WindowsTemplate.Tests
             Device d = Amps.Devices[3];
             LockDue(d);
             Dialogs.Clear();
+            ForgetAnswers();
             Answer<LockFrm>(f => Enter(f, ""));
             Answer<LockFrm>(f => Enter(f, "111111"));
             Answer<LockFrm>(f => Enter(f, "123456"));

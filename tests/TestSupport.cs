@@ -46,7 +46,12 @@ namespace WindowsTemplate.Tests
                 started = true;
             }
             StartStandIn();
-            Thread ui = new Thread(() => typeof(FrameFrm).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
+            Thread ui = new Thread(() =>
+            {
+                // A handler's exception is kept in Dialogs, not shown in a dialog that ends the run.
+                Application.ThreadException += (s, e) => { lock (Dialogs) Dialogs.Add("Exception: " + e.Exception); };
+                typeof(FrameFrm).Assembly.EntryPoint.Invoke(null, null);
+            }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             Eventually(() => FrameFrm.taskSearch != null && FrameFrm.taskSearch.IsHandleCreated && FrameFrm.taskSearch.Visible, 20000);
@@ -93,12 +98,20 @@ namespace WindowsTemplate.Tests
         }
 
         /// <summary>
-        /// The next modal dialog gets this answer. A dialog that no queued answer fits (by type)
-        /// is closed, and what it showed is kept in Dialogs.
+        /// The next modal dialog gets this answer (the lock only one for LockFrm). A dialog that
+        /// no queued answer fits (by type) is closed, and what it showed is kept in Dialogs.
         /// </summary>
         public static void Answer(DialogResult result)
         {
             Answer<Form>(f => f.DialogResult = result);
+        }
+
+        /// <summary>
+        /// Drops answers an earlier test queued and no dialog took.
+        /// </summary>
+        public static void ForgetAnswers()
+        {
+            lock (answers) answers.Clear();
         }
 
         public static void Answer<T>(Action<T> action) where T : Form
@@ -113,7 +126,7 @@ namespace WindowsTemplate.Tests
                 return;
             Action<Form> answer = null;
             lock (answers)
-                if (answers.Count > 0 && answers.Peek().Key.IsInstanceOfType(f))
+                if (answers.Count > 0 && answers.Peek().Key.IsInstanceOfType(f) && !(f is LockFrm && answers.Peek().Key == typeof(Form)))
                     answer = answers.Dequeue().Value;
             if (seen.Add(f))
             {
