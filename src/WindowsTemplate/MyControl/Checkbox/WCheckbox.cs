@@ -39,8 +39,16 @@ namespace WindowsTemplate.MyControl.Checkbox
                     return;
                 isChecked = value;
                 Invalidate();
-                CheckedChangeEvent?.Invoke(this, EventArgs.Empty);
+                OnCheckedChanged(value);
             }
+        }
+
+        /// <summary>
+        /// Raises CheckedChangeEvent once Checked has become value.
+        /// </summary>
+        protected virtual void OnCheckedChanged(bool value)
+        {
+            CheckedChangeEvent?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -71,7 +79,7 @@ namespace WindowsTemplate.MyControl.Checkbox
         }
 
         /// <summary>
-        /// A name kept for the caller; check boxes are not grouped.
+        /// A name kept for the caller; check boxes are not grouped (radio buttons are).
         /// </summary>
         public string GroupName { get; set; }
 
@@ -82,20 +90,20 @@ namespace WindowsTemplate.MyControl.Checkbox
         protected override void OnMouseUp(MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location))
-                Checked = !Checked;
+                Toggle();
             base.OnMouseUp(e);
         }
 
-        protected override void OnPaint(PaintEventArgs e)
+        protected virtual void Toggle()
         {
-            base.OnPaint(e);
-            Graphics g = e.Graphics;
-            bool hasText = !string.IsNullOrEmpty(textValue);
-            Rectangle area = new Rectangle(0, 0, hasText ? Math.Min(Height, Width) : Width, Height);
-            int side = Math.Max(4, Math.Min(16, Math.Min(area.Width, area.Height) - 4));
-            Rectangle box = new Rectangle(area.X + (area.Width - side) / 2, area.Y + (area.Height - side) / 2, side - 1, side - 1);
-            Color ink = Enabled ? ForeColor : Color.Gray;
-            g.SmoothingMode = SmoothingMode.AntiAlias;
+            Checked = !Checked;
+        }
+
+        /// <summary>
+        /// Draws the box and, when checked, its tick.
+        /// </summary>
+        protected virtual void DrawMark(Graphics g, Rectangle box, int side, Color ink)
+        {
             using (SolidBrush shade = new SolidBrush(Color.FromArgb(63, 74, 81)))
             {
                 g.FillRectangle(shade, box);
@@ -112,6 +120,19 @@ namespace WindowsTemplate.MyControl.Checkbox
                         new PointF(box.X + side * 0.8f, box.Y + side * 0.25f) });
                 }
             }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            bool hasText = !string.IsNullOrEmpty(textValue);
+            Rectangle area = new Rectangle(0, 0, hasText ? Math.Min(Height, Width) : Width, Height);
+            int side = Math.Max(4, Math.Min(16, Math.Min(area.Width, area.Height) - 4));
+            Rectangle box = new Rectangle(area.X + (area.Width - side) / 2, area.Y + (area.Height - side) / 2, side - 1, side - 1);
+            Color ink = Enabled ? ForeColor : Color.Gray;
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            DrawMark(g, box, side, ink);
             Image image = isChecked ? checkeImage : unCheckedImage;
             if (image != null)
                 g.DrawImage(image, area);
