@@ -466,9 +466,9 @@ namespace WindowsTemplate.Page
                         DeviceName = Encoding.GetEncoding("GBK").GetString(d, 1, 48).TrimEnd(' ', '\0');
                     break;
                 case SendData.FrameReadAll:
-                    if (!loaded.Set() || FrameFrm.taskSearch == null || taskSearch == null || !taskSearch.IsHandleCreated)
-                        break;
-                    taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
+                    loaded.Set();
+                    if (taskSearch != null && taskSearch.IsHandleCreated)
+                        taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
                     break;
             }
         }
