@@ -121,11 +121,11 @@ namespace WindowsTemplate.Page
                     // A Form must stop being top-level before it can be added to another control's
                     // Controls collection.
                     delayFrm.TopLevel = false;
-                    delayFrm.Show();
                     delayFrm.MaximizeBox = false;
                     delayFrm.FormBorderStyle = FormBorderStyle.None;
                     delayFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(delayFrm);
+                    delayFrm.Show();
                     // Input delay uses a 0 to 500 slider range with scale labels 50 down to 10;
                     // output delay below uses 0 to 1000 with 100 down to 20. Four channels each,
                     // so the arrays must hold at least four entries.
@@ -166,11 +166,11 @@ namespace WindowsTemplate.Page
                     MixMtx.ForeColor = Color.White;
                     Page.Controls.Clear();
                     mixMtxFrm.TopLevel = false;
-                    mixMtxFrm.Show();
                     mixMtxFrm.MaximizeBox = false;
                     mixMtxFrm.FormBorderStyle = FormBorderStyle.None;
                     mixMtxFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(mixMtxFrm);
+                    mixMtxFrm.Show();
                     MainFrm.taskSearch.RefreshPage();
                     break;
                 case 4:
@@ -179,11 +179,11 @@ namespace WindowsTemplate.Page
                     Gain.ForeColor = Color.White;
                     Page.Controls.Clear();
                     gainFrm.TopLevel = false;
-                    gainFrm.Show();
                     gainFrm.MaximizeBox = false;
                     gainFrm.FormBorderStyle = FormBorderStyle.None;
                     gainFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(gainFrm);
+                    gainFrm.Show();
                     MainFrm.taskSearch.RefreshPage();
                     break;
                 case 5:
@@ -193,11 +193,11 @@ namespace WindowsTemplate.Page
                     OutDelay.ForeColor = Color.White;
                     Page.Controls.Clear();
                     delayFrm.TopLevel = false;
-                    delayFrm.Show();
                     delayFrm.MaximizeBox = false;
                     delayFrm.FormBorderStyle = FormBorderStyle.None;
                     delayFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(delayFrm);
+                    delayFrm.Show();
                     for (int i = 0; i < 4; i++)
                     {
                         DelayFrm.taskSearch.trackBar[i].Maximum = 1000;
@@ -225,11 +225,11 @@ namespace WindowsTemplate.Page
                     Limiter.ForeColor = Color.White;
                     Page.Controls.Clear();
                     limiterFrm.TopLevel = false;
-                    limiterFrm.Show();
                     limiterFrm.MaximizeBox = false;
                     limiterFrm.FormBorderStyle = FormBorderStyle.None;
                     limiterFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(limiterFrm);
+                    limiterFrm.Show();
                     MainFrm.taskSearch.RefreshPage();
                     SendData.IsPass = true;
                     break;
@@ -265,11 +265,11 @@ namespace WindowsTemplate.Page
                         MainFrm.taskSearch.PageNum = 11;
                         Page.Controls.Clear();
                         compFrm.TopLevel = false;
-                        compFrm.Show();
                         compFrm.MaximizeBox = false;
                         compFrm.FormBorderStyle = FormBorderStyle.None;
                         compFrm.Dock = DockStyle.Fill;
                         Page.Controls.Add(compFrm);
+                        compFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                     }
                     break;
@@ -279,11 +279,11 @@ namespace WindowsTemplate.Page
                         MainFrm.taskSearch.PageNum = 24;
                         Page.Controls.Clear();
                         gateFrm.TopLevel = false;
-                        gateFrm.Show();
                         gateFrm.MaximizeBox = false;
                         gateFrm.FormBorderStyle = FormBorderStyle.None;
                         gateFrm.Dock = DockStyle.Fill;
                         Page.Controls.Add(gateFrm);
+                        gateFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                     }
                     break;
@@ -324,11 +324,11 @@ namespace WindowsTemplate.Page
             ctl.ForeColor = Color.White;
             Page.Controls.Clear();
             peqFrm.TopLevel = false;
-            peqFrm.Show();
             peqFrm.MaximizeBox = false;
             peqFrm.FormBorderStyle = FormBorderStyle.None;
             peqFrm.Dock = DockStyle.Fill;
             Page.Controls.Add(peqFrm);
+            peqFrm.Show();
             MainFrm.taskSearch.RefreshPage();
             SendData.IsPass = true;
         }
@@ -363,11 +363,11 @@ namespace WindowsTemplate.Page
             ctl.ForeColor = Color.White;
             Page.Controls.Clear();
             peqFrm.TopLevel = false;
-            peqFrm.Show();
             peqFrm.MaximizeBox = false;
             peqFrm.FormBorderStyle = FormBorderStyle.None;
             peqFrm.Dock = DockStyle.Fill;
             Page.Controls.Add(peqFrm);
+            peqFrm.Show();
             MainFrm.taskSearch.RefreshPage();
             SendData.IsPass = true;
         }

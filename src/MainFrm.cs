@@ -39,7 +39,7 @@ namespace WindowsTemplate.Page
 
         private static readonly AutoResetEvent loaded = new AutoResetEvent(false);
         private static byte[] buffer = new byte[0];
-        private static DateTime lastReply;
+        private static DateTime lastReply, lastBeat;
         private static string address;
 
         static MainFrm()
@@ -95,19 +95,22 @@ namespace WindowsTemplate.Page
             item.TextAlign = ContentAlignment.MiddleCenter;
             item.Font = new Font("Arial", 11F);
             item.ForeColor = Color.FromArgb(65, 82, 92);
+            // Each page stays in Page, shown once and then brought to the front: under Mono a
+            // form added to a parent again has all its windows made anew, and showing or hiding
+            // a form can wait on its window without end.
+            page.TopLevel = false;
+            page.FormBorderStyle = FormBorderStyle.None;
+            page.Dock = DockStyle.Fill;
+            Page.Controls.Add(page);
             EventHandler show = (s, e) =>
             {
                 if (selected != null)
                     selected.ForeColor = Color.FromArgb(65, 82, 92);
                 selected = item;
                 item.ForeColor = Color.White;
-                Page.Controls.Clear();
-                if (page.TopLevel)
-                    page.TopLevel = false;
-                page.Show();
-                page.FormBorderStyle = FormBorderStyle.None;
-                page.Dock = DockStyle.Fill;
-                Page.Controls.Add(page);
+                if (!page.Visible)
+                    page.Show();
+                page.BringToFront();
                 PageNum = pageNum;
                 if (open != null)
                     open();
@@ -323,13 +326,15 @@ namespace WindowsTemplate.Page
                 FrameFrm.taskSearch.Page.Controls.Clear();
                 if (taskSearch.TopLevel)
                     taskSearch.TopLevel = false;
-                taskSearch.Show();
                 taskSearch.FormBorderStyle = FormBorderStyle.None;
                 taskSearch.Dock = DockStyle.Fill;
                 FrameFrm.taskSearch.Page.Controls.Add(taskSearch);
+                // Shown once in the panel: under Mono a form shown with no parent yet can wait
+                // for its window without end.
+                taskSearch.Show();
             }
             FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：" + name;
-            if (taskSearch.Page.Controls.Count == 0)
+            if (taskSearch.selected == null)
                 taskSearch.openers[0](null, null);
             taskSearch.RefreshAll();
             taskSearch.Heartbeat_Timer.Start();
@@ -467,8 +472,10 @@ namespace WindowsTemplate.Page
                     break;
                 case SendData.FrameReadAll:
                     loaded.Set();
+                    // Posted to the main window: under Mono a call posted to a hosted form can
+                    // be lost.
                     if (taskSearch != null && taskSearch.IsHandleCreated)
-                        taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
+                        FrameFrm.taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
                     break;
             }
         }
@@ -526,16 +533,18 @@ namespace WindowsTemplate.Page
         #endregion
 
         /// <summary>
-        /// Sends a heartbeat each tick. Silence or a closed connection counts as lost: it is
+        /// Sends a heartbeat each tick. No answer for 3 s before the last heartbeat sent (not
+        /// merely a busy window that sent none), or a closed connection, counts as lost: it is
         /// tried again while IsRecon allows, then the page is cleared and the device shown
         /// offline.
         /// </summary>
         private void Heartbeat_Timer_Tick(object sender, EventArgs e)
         {
-            if ((DateTime.Now - lastReply).TotalSeconds < 3)
+            if ((lastBeat - lastReply).TotalSeconds < 3)
             {
                 try
                 {
+                    lastBeat = DateTime.Now;
                     Write(SendData.Frame(SendData.FrameHeartbeat, new byte[0]));
                 }
                 catch (Exception)

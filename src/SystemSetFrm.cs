@@ -89,11 +89,11 @@ namespace WindowsTemplate.Page
                         // control; TopLevel is set before Show so it appears inside the panel
                         // rather than as its own window.
                         parallelSetFrm.TopLevel = false;
-                        parallelSetFrm.Show();
                         parallelSetFrm.MaximizeBox = false;
                         parallelSetFrm.FormBorderStyle = FormBorderStyle.None;
                         parallelSetFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(parallelSetFrm);
+                        parallelSetFrm.Show();
                         // Called after the new page is in place, so the main window refreshes
                         // against the updated PageNum and content.
                         MainFrm.taskSearch.RefreshPage();
@@ -106,11 +106,11 @@ namespace WindowsTemplate.Page
                         NetWork.ForeColor = Color.White;
                         this.Page.Controls.Clear();
                         netWorkSetFrm.TopLevel = false;
-                        netWorkSetFrm.Show();
                         netWorkSetFrm.MaximizeBox = false;
                         netWorkSetFrm.FormBorderStyle = FormBorderStyle.None;
                         netWorkSetFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(netWorkSetFrm);
+                        netWorkSetFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                         break;
                     }
@@ -121,11 +121,11 @@ namespace WindowsTemplate.Page
                         Factory.ForeColor = Color.White;
                         this.Page.Controls.Clear();
                         factoryPresetFrm.TopLevel = false;
-                        factoryPresetFrm.Show();
                         factoryPresetFrm.MaximizeBox = false;
                         factoryPresetFrm.FormBorderStyle = FormBorderStyle.None;
                         factoryPresetFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(factoryPresetFrm);
+                        factoryPresetFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                         break;
                     }
@@ -136,11 +136,11 @@ namespace WindowsTemplate.Page
                         Signal.ForeColor = Color.White;
                         this.Page.Controls.Clear();
                         signalGeneratorFrm.TopLevel = false;
-                        signalGeneratorFrm.Show();
                         signalGeneratorFrm.MaximizeBox = false;
                         signalGeneratorFrm.FormBorderStyle = FormBorderStyle.None;
                         signalGeneratorFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(signalGeneratorFrm);
+                        signalGeneratorFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                         break;
                     }
@@ -152,11 +152,11 @@ namespace WindowsTemplate.Page
                         Update.ForeColor = Color.White;
                         this.Page.Controls.Clear();
                         updateFrm.TopLevel = false;
-                        updateFrm.Show();
                         updateFrm.MaximizeBox = false;
                         updateFrm.FormBorderStyle = FormBorderStyle.None;
                         updateFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(updateFrm);
+                        updateFrm.Show();
                         // Init logs through Invoke, which needs the handle the first Show makes.
                         if (!updateInit)
                         {
@@ -173,11 +173,11 @@ namespace WindowsTemplate.Page
                         Password.ForeColor = Color.White;
                         this.Page.Controls.Clear();
                         passwordFrm.TopLevel = false;
-                        passwordFrm.Show();
                         passwordFrm.MaximizeBox = false;
                         passwordFrm.FormBorderStyle = FormBorderStyle.None;
                         passwordFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(passwordFrm);
+                        passwordFrm.Show();
                         MainFrm.taskSearch.RefreshPage();
                         break;
                     }

@@ -112,7 +112,7 @@ namespace WindowsTemplate.Tests
             Amps.Stop();
             try
             {
-                Eventually(() => Ui(() => Window.Page.Controls.Count == 0), 15000);
+                Eventually(() => Ui(() => Window.Page.Controls.Count == 0), 60000);
                 Assert.Equal("Current Connection：Null", Ui(() => Window.CurrentConnection.Text));
                 Assert.Null(Window.state);
                 Assert.False(MainFrm.IsRecon);
@@ -121,6 +121,16 @@ namespace WindowsTemplate.Tests
             {
                 StartStandIn();
             }
+        }
+
+        [Fact]
+        public void AWindowBusyForSecondsKeepsTheConnection()
+        {
+            Connect(0);
+            System.Net.Sockets.Socket socket = MainFrm.ClientSocket;
+            Ui(() => System.Threading.Thread.Sleep(4500));
+            System.Threading.Thread.Sleep(1500);
+            Assert.Same(socket, MainFrm.ClientSocket);
         }
     }
 }

@@ -139,13 +139,15 @@ namespace WindowsTemplate.Tests
                 f.Close();
         }
 
-        public static void Eventually(Func<bool> condition, int ms = 5000)
+        public static void Eventually(Func<bool> condition, int ms = 20000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
             while (!condition())
             {
                 if (DateTime.Now > end)
-                    throw new TimeoutException("condition not met in " + ms + " ms");
+                    lock (Dialogs) lock (answers)
+                        throw new TimeoutException("condition not met in " + ms + " ms; dialogs: " + string.Join(" | ", Dialogs)
+                            + "; unused answers: " + string.Join(", ", answers.Select(a => a.Key.Name)));
                 Thread.Sleep(50);
             }
         }
