@@ -13,9 +13,10 @@ namespace WindowsTemplate.Page
     /// <summary>
     /// The device page: holds the connection and the device's settings, and hosts the device's
     /// pages behind its menu. Each page is created once, so its static taskSearch is set before
-    /// any handler reaches it.
+    /// any handler reaches it. A UserControl, not a Form: under Mono a form added to a parent
+    /// again has all its windows made anew, and a lost connection takes it out of FrameFrm's Page.
     /// </summary>
-    public class MainFrm : Form
+    public class MainFrm : UserControl
     {
         public static MainFrm taskSearch;
         public static ChannelData channeData = NewChannelData();
@@ -320,19 +321,8 @@ namespace WindowsTemplate.Page
         /// </summary>
         public static void ShowDevice(string name)
         {
-            // Hosted again only when it is not: Mono leaves stale children drawn on a re-host.
             if (!FrameFrm.taskSearch.Page.Controls.Contains(taskSearch))
-            {
-                FrameFrm.taskSearch.Page.Controls.Clear();
-                if (taskSearch.TopLevel)
-                    taskSearch.TopLevel = false;
-                taskSearch.FormBorderStyle = FormBorderStyle.None;
-                taskSearch.Dock = DockStyle.Fill;
                 FrameFrm.taskSearch.Page.Controls.Add(taskSearch);
-                // Shown once in the panel: under Mono a form shown with no parent yet can wait
-                // for its window without end.
-                taskSearch.Show();
-            }
             FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：" + name;
             if (taskSearch.selected == null)
                 taskSearch.openers[0](null, null);
@@ -472,8 +462,7 @@ namespace WindowsTemplate.Page
                     break;
                 case SendData.FrameReadAll:
                     loaded.Set();
-                    // Posted to the main window: under Mono a call posted to a hosted form can
-                    // be lost.
+                    // Posted to the main window, whose windows are never made anew.
                     if (taskSearch != null && taskSearch.IsHandleCreated)
                         FrameFrm.taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
                     break;
@@ -591,7 +580,7 @@ namespace WindowsTemplate.Page
             Page.Name = "Page";
             Heartbeat_Timer.Interval = 1000;
             Heartbeat_Timer.Tick += new EventHandler(Heartbeat_Timer_Tick);
-            ClientSize = new Size(1080, 730);
+            Dock = DockStyle.Fill;
             Controls.Add(Page);
             Controls.Add(Menu);
             Name = "MainFrm";

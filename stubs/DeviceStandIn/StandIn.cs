@@ -19,7 +19,7 @@ namespace DeviceStandIn
         public int UsbPort = 63290;
         // Address of a device whose boot lock is due at start (lock on, 0 boots left), or null.
         public string LockDue;
-        public int BootReplyDelayMs = 5;
+        public int BootReplyDelayMs = 50;
         // The devices' addresses are Net + "." + 2, 3, ...: tests take another range than a run.
         public string Net = "127.0.0";
     }

@@ -139,12 +139,13 @@ namespace DeviceStandIn
         // The device restarts into its bootloader: every USB connection drops.
         private void EnterBootloader()
         {
+            // Dropped first: a bootloader connection opened meanwhile would be dropped too.
+            server.CloseClients();
             lock (sync)
             {
                 bootloader = true;
                 image = null;
             }
-            server.CloseClients();
         }
 
         // One BB CC frame from UpdateFrm: BB CC type x | cmd (4, LE) | len (2, LE) | data |
