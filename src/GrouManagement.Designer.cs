@@ -138,6 +138,7 @@ namespace WindowsTemplate.Page
             // 
             // ListBox_L
             // 
+            this.ListBox_L.BackColor = System.Drawing.SystemColors.Window;
             this.ListBox_L.Font = new System.Drawing.Font("Arial", 10F);
             this.ListBox_L.FormattingEnabled = true;
             this.ListBox_L.ItemHeight = 16;
@@ -148,6 +149,7 @@ namespace WindowsTemplate.Page
             // 
             // ListBox_R
             // 
+            this.ListBox_R.BackColor = System.Drawing.SystemColors.Window;
             this.ListBox_R.Font = new System.Drawing.Font("Arial", 10F);
             this.ListBox_R.FormattingEnabled = true;
             this.ListBox_R.ItemHeight = 16;

@@ -36,7 +36,7 @@ namespace WindowsTemplate.Page
             {
                 ChannelData.insignal s = MainFrm.channeData.INSignal[i].Data;
                 string text = s.ANALOG == 1 ? "ANALOG" : "";
-                if (s.DANTE == 1)
+                if (s.DANTE == 1 && (i < 2 || MainFrm.channeData.InSignalType == 0))
                     text += (text.Length > 0 ? " + " : "") + digital;
                 source[i].Text = "Channel " + (char)('A' + i) + "：" + (text.Length > 0 ? text : "None");
             }

@@ -374,7 +374,12 @@ namespace WindowsTemplate.Page
                 filters[i].SetArea(this.Curve, tempx, tempy);
             }
 
-            // filterSelectedIdx is set before each crossover point is reset and ends at 31.
+            // filterSelectedIdx is set before each crossover point is reset and ends at 31, so a
+            // paint rewrites only the LPF's labels; both are written here.
+            HPF_Freq.Text = "20";
+            LPF_Freq.Text = "20000";
+            Bt_HPF.Text = hpfstr + 20;
+            Bt_LPF.Text = lpfstr + 20000;
             this.filterSelectedIdx = 32;  //this is for refresh the number
             this.filter_hpf.param.F = 20f;
             this.filter_hpf.SetArea(this.Curve, GetX_byFreq(20f), GetY_byGain(0f));

@@ -492,7 +492,7 @@ namespace WindowsTemplate.Page {
             // ParallelSetFrm
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             BackColor = System.Drawing.Color.FromArgb(10, 17, 23);
             ClientSize = new System.Drawing.Size(1180, 635);
             Controls.Add(wTableLayoutPanel1);

@@ -15,6 +15,7 @@ namespace WindowsTemplate
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
             HID.Hid.Address = Settings.Default.HidAddress;
             HID.Hid.Port = Settings.Default.HidPort;
             Application.Run(new FrameFrm());

@@ -104,6 +104,7 @@ namespace WindowsTemplate.Page
             this.rtb_Log.Size = new System.Drawing.Size(330, 360);
             this.rtb_Log.TabIndex = 15;
             this.rtb_Log.Text = "";
+            this.rtb_Log.TextChanged += new System.EventHandler(this.rtb_Log_TextChanged);
             // 
             // label4
             // 

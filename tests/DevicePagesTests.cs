@@ -53,6 +53,7 @@ namespace WindowsTemplate.Tests
         public void InputTypeAndChannelSourcesReachTheDeviceAndComeBack()
         {
             Device d = Fresh();
+            lock (d) d.Blocks[(1, 2, 3)] = new byte[] { 1, 1, 0, 0, 0, 0, 0, 0 };
             Connect(3);
             try
             {
@@ -61,6 +62,7 @@ namespace WindowsTemplate.Tests
                 Ui(() => InputSourceFrm.taskSearch.Dante_ChB.Checked = true);
                 Eventually(() => d.InputType == 1 && Block(d, 1, 1, 3)[1] == 1);
                 Assert.Equal("Channel B：ANALOG + AES", Source(1));
+                Assert.Equal("Channel C：ANALOG", Source(2));
                 Connect(2);
                 Assert.True(Ui(() => InputSourceFrm.taskSearch.Dante.Checked && !InputSourceFrm.taskSearch.Dante_ChB.Checked));
                 Connect(3);

@@ -92,33 +92,39 @@ namespace WindowsTemplate.Tests
             Reset();
         }
 
-        [Fact]
-        public void RenamingADeviceShowsAtOnceAndOnTheNextSearch()
+        /// <summary>
+        /// Right-clicks the device in the overview and enters that name in the rename dialog.
+        /// </summary>
+        private static void Rename(Device d, string name)
         {
-            Device d = Amps.Devices[2];
-            Ui(() => Window.SearchDevices());
-            Dialogs.Clear();
             Answer<ModifyDevNameFrm>(f =>
             {
-                Get<TextBox>(f, "DevName").Text = new string('z', 49);
+                Get<TextBox>(f, "DevName").Text = name;
                 Click(Get<Label>(f, "OK"));
             });
             Ui(() => Raise(DeviceLabel(d.Address), "MouseUp", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+        }
+
+        [Fact]
+        public void RenamingADeviceShowsAtOnceAndOnTheNextSearch()
+        {
+            Device d = Connect(2), other = Amps.Devices[1];
+            Dialogs.Clear();
+            Rename(d, new string('z', 49));
             Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
             System.Threading.Thread.Sleep(300);
             lock (d) Assert.Equal("AMP-3", d.Name);
 
-            Answer<ModifyDevNameFrm>(f =>
-            {
-                Get<TextBox>(f, "DevName").Text = "Stage Left";
-                Click(Get<Label>(f, "OK"));
-            });
-            Ui(() => Raise(DeviceLabel(d.Address), "MouseUp", new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+            Rename(d, "Stage Left");
             Assert.Equal("Stage Left", Ui(() => InfoFrm.taskSearch.label33.Text));
             Eventually(() => { lock (d) return d.Name == "Stage Left"; });
+            Rename(other, "Sub 2");
+            Eventually(() => { lock (other) return other.Name == "Sub 2"; });
+            Assert.Equal("Stage Left", Ui(() => InfoFrm.taskSearch.label33.Text));
             Ui(() => Window.SearchDevices());
             Assert.Equal("Stage Left  " + d.Address, Ui(() => DeviceLabel(d.Address).Text));
             lock (d) d.Name = "AMP-3";
+            lock (other) other.Name = "AMP-2";
         }
     }
 }

@@ -194,6 +194,7 @@ namespace WindowsTemplate.Tests
                 Eventually(() => BitConverter.ToString(Block(d, 1, 0, 0x10)) == "1F-00-78-00-2A-00-00-00" && U16(Block(d, 1, 0, 1), 0) == 20);
                 Paint();
                 Assert.Equal("31  0", Ui(() => P.BtEQ[0].Text));
+                Assert.EndsWith(" 20", Ui(() => P.Bt_HPF.Text));
             }
             finally
             {

@@ -155,7 +155,12 @@ namespace WindowsTemplate.Tests
             Assert.Equal(21, MainFrm.taskSearch.PageNum);
             Ui(() => Click(SystemSetFrm.taskSearch.Parallel));
             Assert.Equal(20, MainFrm.taskSearch.PageNum);
-            Assert.IsType<ParallelSetFrm>(Ui(() => Field<Panel>(SystemSetFrm.taskSearch, "Page").Controls[0]));
+            ParallelSetFrm page = Ui(() => (ParallelSetFrm)Field<Panel>(SystemSetFrm.taskSearch, "Page").Controls[0]);
+            var a = Field<WindowsTemplate.MyControl.RadioButton.WRadioButton>(page, "wRadioButton1");
+            var b = Field<WindowsTemplate.MyControl.RadioButton.WRadioButton>(page, "wRadioButton2");
+            Ui(() => a.Checked = true);
+            Ui(() => b.Checked = true);
+            Assert.True(Ui(() => b.Checked && !a.Checked));
         }
 
         [Fact]

@@ -312,6 +312,7 @@ namespace WindowsTemplate.Page.Dsp
             // 
             // wPanel64
             // 
+            wPanel64.Controls.Add(label49);
             wPanel64.Controls.Add(wRoundPanel10);
             wPanel64.Controls.Add(wRoundPanel9);
             wPanel64.Controls.Add(label55);
@@ -513,7 +514,6 @@ namespace WindowsTemplate.Page.Dsp
             wRoundPanel12.BackColor = Color.Transparent;
             wRoundPanel12.BackgroundImage = Resources._3;
             wRoundPanel12.BackgroundImageLayout = ImageLayout.Stretch;
-            wRoundPanel12.Controls.Add(label49);
             wRoundPanel12.Controls.Add(pictureBox23);
             wRoundPanel12.Controls.Add(pictureBox24);
             wRoundPanel12.Controls.Add(label56);
@@ -531,7 +531,7 @@ namespace WindowsTemplate.Page.Dsp
             label49.BackColor = Color.Transparent;
             label49.Font = new Font("Arial", 9F);
             label49.ForeColor = Color.White;
-            label49.Location = new Point(357, 251);
+            label49.Location = new Point(357, 168);
             label49.Name = "label49";
             label49.Size = new Size(54, 15);
             label49.TabIndex = 16;

@@ -8,8 +8,7 @@ namespace WindowsTemplate.MyControl.RadioButton
     /// <summary>
     /// A radio button drawn as a circle (filled when checked) with CheckeImage or
     /// UnCheckedImage over it and TextValue beside it. A click checks it. When it becomes
-    /// checked, sibling WRadioButtons with the same non-null GroupName are unchecked; GroupName
-    /// null groups nothing.
+    /// checked, sibling WRadioButtons with the same GroupName (null included) are unchecked.
     /// </summary>
     public class WRadioButton : WCheckbox
     {
@@ -19,7 +18,7 @@ namespace WindowsTemplate.MyControl.RadioButton
         /// </summary>
         protected override void OnCheckedChanged(bool value)
         {
-            if (value && GroupName != null && Parent != null)
+            if (value && Parent != null)
             {
                 Control[] siblings = new Control[Parent.Controls.Count];
                 Parent.Controls.CopyTo(siblings, 0);
