@@ -47,9 +47,8 @@ namespace WindowsTemplate.Page
             ListBox_L.Items.Clear();
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
-                // A device matches when its whole record string contains the group name anywhere,
-                // so a name that is part of another name matches both groups.
-                if (FrameFrm.Device[i].ToString().Contains(Group_L.SelectedItem.ToString()))
+                // A device matches when its record's group field (the sixth) is the group name.
+                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_L.SelectedItem.ToString())
                 {
                     // Records are ';'-separated, and field 1 is the IP shown in the list.
                     string[] Net = FrameFrm.Device[i].ToString().Split(';');
@@ -63,7 +62,7 @@ namespace WindowsTemplate.Page
             ListBox_R.Items.Clear();
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
-                if (FrameFrm.Device[i].ToString().Contains(Group_R.SelectedItem.ToString()))
+                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_R.SelectedItem.ToString())
                 {
                     string[] Net = FrameFrm.Device[i].ToString().Split(';');
                     ListBox_R.Items.Add(Net[1]);
@@ -147,7 +146,7 @@ namespace WindowsTemplate.Page
                             {
                                 // The group name goes over TCP to port 63288 on the device.
                                 IPEndPoint point = new IPEndPoint(IPAddress.Parse(ip), 63288);
-                                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                                using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                 socket.Connect(point);
 
                                 // The name is sent as a fixed 48-byte GBK field padded with
@@ -183,7 +182,7 @@ namespace WindowsTemplate.Page
                             try
                             {
                                 IPEndPoint point = new IPEndPoint(IPAddress.Parse(ip), 63288);
-                                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                                using Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                                 socket.Connect(point);
 
                                 byte[] SendTextArrayZero = new byte[48 - SendTextArray.Length];

@@ -67,7 +67,7 @@ namespace WindowsTemplate.Page
                                 // Fixed port 63288, the same one group rename uses. A malformed
                                 // addr throws here and is caught below.
                                 var EP = new System.Net.IPEndPoint(System.Net.IPAddress.Parse(addr), 63288);
-                                System.Net.Sockets.Socket socket1 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+                                using System.Net.Sockets.Socket socket1 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                                 socket1.Connect(EP);
 
                                 // The name field is always 48 bytes, padded with spaces (0x20).

@@ -9,8 +9,8 @@ using WindowsTemplate.Properties;
 namespace WindowsTemplate.Page
 { 
     /// <summary>
-    /// Renames a group by sending the new name to every device whose Device entry contains the
-    /// group's current name.
+    /// Renames a group by sending the new name to every device whose Device entry has the
+    /// group's current name in its group field.
     /// </summary>
     public class ModifyGrouNameFrm : Form
     {      
@@ -54,8 +54,8 @@ namespace WindowsTemplate.Page
                         // second. This runs outside any try.
                         string[] fields = FrameFrm.Device[devIndex].ToString().Split(new Char[] { ';' });
                         string ip = fields[1];
-                        // Matches by substring anywhere in the entry text, not by a single field.
-                        if (FrameFrm.Device[devIndex].ToString().Contains(FrameFrm.taskSearch.GrouName[idx].Text))
+                        // Matches the group field (the sixth) whole.
+                        if (fields[5].Trim() == FrameFrm.taskSearch.GrouName[idx].Text)
                         {
                             // One thread and one connection per matching device. ip is declared
                             // inside the loop, so each thread captures its own address.
@@ -65,7 +65,7 @@ namespace WindowsTemplate.Page
                                     try
                                     {
                                         var EP = new System.Net.IPEndPoint(System.Net.IPAddress.Parse(ip), 63288);
-                                        System.Net.Sockets.Socket socket1 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
+                                        using System.Net.Sockets.Socket socket1 = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
                                         socket1.Connect(EP);
 
                                         // Same 48-byte space padding as device rename. Example: a

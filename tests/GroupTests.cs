@@ -25,9 +25,10 @@ namespace WindowsTemplate.Tests
         [Fact]
         public void GroupManagementAddsAGroupAndMovesDevicesToIt()
         {
+            lock (Amps.Devices[3]) Amps.Devices[3].Group = "Group AB";
             Ui(() => Window.SearchDevices());
             Dialogs.Clear();
-            int groups = 0, moved = 0;
+            int groups = 0, listed = 0, moved = 0;
             bool panel = false;
             Answer<GrouManagement>(f =>
             {
@@ -41,6 +42,7 @@ namespace WindowsTemplate.Tests
                 panel = All(Window.flowLayoutPanel1).Any(c => c.Name == "Group C");
                 f.Group_L.SelectedItem = "Group A";
                 f.Group_R.SelectedItem = "Group C";
+                listed = Get<ListBox>(f, "ListBox_L").Items.Count;
                 Get<ListBox>(f, "ListBox_L").SelectedIndex = -1;
                 Click(Get<Label>(f, "Sing_R"));
                 Get<ListBox>(f, "ListBox_L").SelectedIndex = 0;
@@ -50,8 +52,9 @@ namespace WindowsTemplate.Tests
             });
             Ui(() => Window.MainMenuStrip.Items[1].PerformClick());
             Assert.Contains(Dialogs, t => t.EndsWith("Exceeded the maximum name length limit"));
-            Assert.Equal(3, groups);
+            Assert.Equal(4, groups);
             Assert.True(panel);
+            Assert.Equal(2, listed);
             Assert.Equal(1, moved);
             Device amp1 = Amps.Devices[0];
             Eventually(() => GroupOf(amp1) == "Group C");
@@ -70,6 +73,7 @@ namespace WindowsTemplate.Tests
         [Fact]
         public void RenamingAGroupRenamesItOnEveryDeviceOfIt()
         {
+            lock (Amps.Devices[0]) Amps.Devices[0].Group = "Group BB";
             Ui(() => Window.SearchDevices());
             Dialogs.Clear();
             Answer<ModifyGrouNameFrm>(f =>
@@ -86,9 +90,9 @@ namespace WindowsTemplate.Tests
             });
             Ui(() => Click(Window.GrouName[1]));
             Eventually(() => GroupOf(Amps.Devices[1]) == "Balcony" && GroupOf(Amps.Devices[3]) == "Balcony");
-            Assert.Equal("Group A", GroupOf(Amps.Devices[0]));
+            Assert.Equal("Group BB", GroupOf(Amps.Devices[0]));
             Ui(() => Window.SearchDevices());
-            Assert.Equal(new[] { "Balcony", "Group A" }, FrameFrm.Net_Group);
+            Assert.Equal(new[] { "Balcony", "Group A", "Group BB" }, FrameFrm.Net_Group);
             Reset();
         }
 
