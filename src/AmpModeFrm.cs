@@ -50,7 +50,7 @@ namespace WindowsTemplate.Page
                 byte mode = (byte)control.TabIndex;
                 if (MainFrm.channeData.AmpMode.Data.Mode_AB != mode)
                 {
-                    TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
+                    using TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
                     DialogResult dg = tipsFrm.ShowDialog();
                     if (dg == DialogResult.OK)//确认
                     {
@@ -121,7 +121,7 @@ namespace WindowsTemplate.Page
                 byte mode = (byte)control.TabIndex;
                 if (MainFrm.channeData.AmpMode.Data.Mode_CD != mode)
                 {
-                    TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
+                    using TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
                     DialogResult dg = tipsFrm.ShowDialog();
                     if (dg == DialogResult.OK)//确认
                     {

@@ -98,7 +98,6 @@ namespace WindowsTemplate.Page
             }
             catch (Exception)
             {
-                TrackBar_ValueChanged(trackBar[temperatureHScroll.TabIndex], null);
             }
         }
         private void TrackBar_MouseUp(object sender, MouseEventArgs e)
@@ -160,6 +159,7 @@ namespace WindowsTemplate.Page
             else
                 label.Image = imageList1.Images[3];
             type = label;
+            TimerAlgorithm(type);
             //定时
             timer.Enabled = true;
         }

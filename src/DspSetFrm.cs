@@ -373,8 +373,7 @@ namespace WindowsTemplate.Page
         }
 
         /// <summary>
-        /// Frees the designer components container. The cached child forms are released only as
-        /// controls of the form.
+        /// Frees the designer components container and the cached child forms, shown or not.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -382,6 +381,9 @@ namespace WindowsTemplate.Page
             {
                 components.Dispose();
             }
+            if (disposing)
+                foreach (Form page in new Form[] { delayFrm, peqFrm, compFrm, gateFrm, mixMtxFrm, gainFrm, limiterFrm })
+                    page.Dispose();
             base.Dispose(disposing);
         }
 

@@ -41,7 +41,7 @@ namespace WindowsTemplate.Page
                 // as after a refused change.
                 if (MainFrm.channeData.AmpOutMode.Data.OutModeAB != tempIndex)
                 {
-                    WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
+                    using WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
                     DialogResult result = tips.ShowDialog();
                     if (result == DialogResult.OK)
                     {
@@ -67,7 +67,7 @@ namespace WindowsTemplate.Page
                 byte tempIndex = (byte)tempChecked.TabIndex;
                 if (MainFrm.channeData.AmpOutMode.Data.OutModeCD != tempIndex)
                 {
-                    WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
+                    using WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
                     DialogResult result = tips.ShowDialog();
                     if (result == DialogResult.OK)
                     {

@@ -592,8 +592,8 @@ namespace WindowsTemplate.Page
             else
             {
                 e.Handled = true;
-                // Frequencies are whole hertz, clamped to 20..20000. Non-numeric text throws and
-                // is swallowed by the catch.
+                // Frequencies are whole hertz, clamped to 20..20000. Non-numeric text throws; the
+                // catch turns refreshing back on, so the next paint shows the band's value again.
                 int tempx = int.Parse(TextBox.Text);
                 if (tempx > 20000)
                     tempx = 20000;
@@ -623,7 +623,7 @@ namespace WindowsTemplate.Page
                 }
             }
             }catch(Exception)
-            {}
+            { Coowned.IsRefresh = true; }
 
         }
 
@@ -670,7 +670,7 @@ namespace WindowsTemplate.Page
                 }
             }
             }catch(Exception)
-            {}
+            { Coowned.IsRefresh = true; }
 
         }
 
@@ -726,7 +726,7 @@ namespace WindowsTemplate.Page
                 }
             }
             }catch(Exception)
-            {}
+            { Coowned.IsRefresh = true; }
 
         }
 

@@ -659,6 +659,7 @@ namespace WindowsTemplate.Page
             text = Volume;
             type = mTemp;
 
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -676,6 +677,8 @@ namespace WindowsTemplate.Page
              text = Freq_EQ;
              type = mTemp;
 
+             TimerAlgorithm(text, type);
+             Curve.Invalidate();
              timer.Enabled = true;
          }
 
@@ -692,6 +695,8 @@ namespace WindowsTemplate.Page
             text = Gain_EQ;
             type = mTemp;
 
+            TimerAlgorithm(text, type);
+            Curve.Invalidate();
             timer.Enabled = true;
         }
 
@@ -708,6 +713,8 @@ namespace WindowsTemplate.Page
             text = Q_EQ;
             type = mTemp;
 
+            TimerAlgorithm(text, type);
+            Curve.Invalidate();
             timer.Enabled = true;
         }
 
@@ -724,6 +731,8 @@ namespace WindowsTemplate.Page
             text = HPF_Freq;
             type = mTemp;
 
+            TimerAlgorithm(text, type);
+            Curve.Invalidate();
             timer.Enabled = true;
         }
 
@@ -740,6 +749,8 @@ namespace WindowsTemplate.Page
             text = LPF_Freq;
             type = mTemp;
 
+            TimerAlgorithm(text, type);
+            Curve.Invalidate();
             timer.Enabled = true;
         }
 

@@ -429,9 +429,7 @@ namespace WindowsTemplate.Page
                 {
                     float x = GetX_byFreq(filters[i].param.F);
                     float y = GetY_byGain(filters[i].param.G);
-                    // (x + 25) * 3 is handed to SetArea as given. Its meaning depends on
-                    // cFilter.SetArea.
-                    filters[i].SetArea(Curve, (x + 25) * 3, y);
+                    filters[i].SetArea(Curve, x, y);
                 }
                 //
                 filterSetArea(ref filter_hpf,1);
@@ -597,7 +595,7 @@ namespace WindowsTemplate.Page
                     gp.DrawEllipse(Coowned.penFilterPoint_c4, rtC4);
                     // Alpha here is 120 - sin * 120. It stays within 0..240 only because sin is
                     // within -1..1.
-                    Coowned.pen_DrawCurveOne = new Pen(Color.FromArgb((int)(120 - pIdx * 120), Coowned.pen_DrawCurveOne.Color), 1.5f);
+                    Coowned.pen_DrawCurveOne.Color = Color.FromArgb((int)(120 - pIdx * 120), Coowned.pen_DrawCurveOne.Color);
                     DrawFilterPointInfo(gp, filters[i], i);
                 }
                 else if (i == filterOverIdx)
@@ -639,7 +637,7 @@ namespace WindowsTemplate.Page
                 }
                    
             }
-            Font fnt = new Font("Microsoft YaHei UI", 7, FontStyle.Regular);
+            using Font fnt = new Font("Microsoft YaHei UI", 7, FontStyle.Regular);
             PointF p = f.Point();
             SizeF size = g.MeasureString(s, fnt);
             // The label moves 30 px up for a positive gain and down otherwise. Past 240 or above
@@ -1019,7 +1017,7 @@ namespace WindowsTemplate.Page
             // CurvePoints with a fresh array, so the caller's summed points are not modified.
             CurvePoints = CurvePoint;
             PointsMake_Filter(ref CurvePoints, f);
-            GraphicsPath curPath = new GraphicsPath();
+            using GraphicsPath curPath = new GraphicsPath();
             // The curve gets one extra point at each end on the zero line, at 20 Hz and
             // FreqLineXs[28], so the filled area closes along 0 dB.
             PointF[] tmpPoints = new PointF[CurvePoints.Length + 2];

@@ -221,9 +221,17 @@ namespace WindowsTemplate.Tests
                 Enter(l.Release[3], "500");
                 Enter(l.Threshold[3], "x");
                 Eventually(() => Block(d, 2, 3, 2).SequenceEqual(new byte[] { 1, 70, 49, 0, 243, 1, 9, 0 }));
+                PictureBox plus = Ui(() => l.Attack[3].Parent.Controls.OfType<PictureBox>().First(p => "Add".Equals(p.Tag)));
+                Ui(() =>
+                {
+                    Raise(plus, "MouseDown", At(0));
+                    Raise(plus, "MouseUp", At(0));
+                });
+                Assert.Equal("51", Ui(() => l.Attack[3].Text));
+                Eventually(() => Block(d, 2, 3, 2)[2] == 50);
                 Connect(1);
                 Connect(2);
-                Assert.Equal(new[] { "-10", "10", "50", "500" }, Ui(() => new[] { l.Threshold[3].Text, l.Ratio[3].Text, l.Attack[3].Text, l.Release[3].Text }));
+                Assert.Equal(new[] { "-10", "10", "51", "500" }, Ui(() => new[] { l.Threshold[3].Text, l.Ratio[3].Text, l.Attack[3].Text, l.Release[3].Text }));
                 Assert.True(Ui(() => l.Switch[3].Checked));
             }
             finally

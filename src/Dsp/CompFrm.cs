@@ -199,6 +199,7 @@ namespace WindowsTemplate.Page.Dsp
             // AccessibleName holds the channel index 0..3 as text.
             text = Threshold[int.Parse(pb.AccessibleName)];
             type = pb;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -238,6 +239,7 @@ namespace WindowsTemplate.Page.Dsp
             pb.Image = pb.Tag.ToString() == "Add" ? Resources.AddMove : Resources.MinusMove;
             text = Ratio[int.Parse(pb.AccessibleName)];
             type = pb;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -273,6 +275,7 @@ namespace WindowsTemplate.Page.Dsp
             pb.Image = pb.Tag.ToString() == "Add" ? Resources.AddMove : Resources.MinusMove;
             text = Attack[int.Parse(pb.AccessibleName)];
             type = pb;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -304,6 +307,7 @@ namespace WindowsTemplate.Page.Dsp
             pb.Image = pb.Tag.ToString() == "Add" ? Resources.AddMove : Resources.MinusMove;
             text = Release[int.Parse(pb.AccessibleName)];
             type = pb;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -351,10 +355,10 @@ namespace WindowsTemplate.Page.Dsp
         {
             try
             {
-                var bmp = new Bitmap(ClientSize.Width, ClientSize.Height);
-                var gh = Graphics.FromImage(bmp);
+                using var bmp = new Bitmap(ClientSize.Width, ClientSize.Height);
+                using var gh = Graphics.FromImage(bmp);
                 DrawBmp(gh, panel);
-                var g = panel.CreateGraphics();
+                using var g = panel.CreateGraphics();
                 g.DrawImage(bmp, 0, 0);
             }
             catch
@@ -373,8 +377,8 @@ namespace WindowsTemplate.Page.Dsp
                 // across the -80..20 dB scale, 20 dB per cell.
                 var safe = panel.Width / 5;
 
-                Pen ViewPen1 = new Pen(Color.FromArgb(65, 74, 79), 2);
-                Pen ViewPen2 = new Pen(Color.FromArgb(39, 46, 52));
+                using Pen ViewPen1 = new Pen(Color.FromArgb(65, 74, 79), 2);
+                using Pen ViewPen2 = new Pen(Color.FromArgb(39, 46, 52));
 
                 for (var i = 0; i <= panel.Height / safe; i++)
                 {
@@ -393,8 +397,8 @@ namespace WindowsTemplate.Page.Dsp
                         g.DrawLine(ViewPen2, safe * i, 0, safe * i, panel.Height);
                 }
 
-                Pen Linepen = new Pen(Color.FromArgb(39, 46, 52));
-                Pen Curvepen = new Pen(Color.FromArgb(231, 207, 137), 3);
+                using Pen Linepen = new Pen(Color.FromArgb(39, 46, 52));
+                using Pen Curvepen = new Pen(Color.FromArgb(231, 207, 137), 3);
                 // The 1:1 line from bottom-left to top-right, which assumes a square panel.
                 g.DrawLine(Linepen, panel.Height, 0, 0, panel.Width);
 

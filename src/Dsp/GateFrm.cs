@@ -240,6 +240,7 @@ namespace WindowsTemplate.Page.Dsp
             else pic.Image = Resources.MinusMove;
             text = Attack[int.Parse(pic.AccessibleName)];
             type = pic;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -279,6 +280,7 @@ namespace WindowsTemplate.Page.Dsp
             else pic.Image = Resources.MinusMove;
             text = Release[int.Parse(pic.AccessibleName)];
             type = pic;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -308,6 +310,7 @@ namespace WindowsTemplate.Page.Dsp
             else pic.Image = Resources.MinusMove;
             text = Threshold[int.Parse(pic.AccessibleName)];
             type = pic;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -339,6 +342,7 @@ namespace WindowsTemplate.Page.Dsp
             else pic.Image = Resources.MinusMove;
             text = MaintainTime[int.Parse(pic.AccessibleName)];
             type = pic;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
 
@@ -381,10 +385,10 @@ namespace WindowsTemplate.Page.Dsp
         public void DrawTable(WPanel panel)
         {
             try{
-                Bitmap bmp = new Bitmap(ClientSize.Width, ClientSize.Height);
-                Graphics g = Graphics.FromImage(bmp);
+                using Bitmap bmp = new Bitmap(ClientSize.Width, ClientSize.Height);
+                using Graphics g = Graphics.FromImage(bmp);
                 DrawBmp(g,panel);
-                Graphics p = panel.CreateGraphics();
+                using Graphics p = panel.CreateGraphics();
                 p.DrawImage(bmp, 0, 0);
             }
             catch { }
@@ -401,8 +405,8 @@ namespace WindowsTemplate.Page.Dsp
                 g.Clear(Color.FromArgb(10, 17, 23));
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 int number = 30;
-                Pen p1 = new Pen(Color.FromArgb(65, 74, 79), 2);
-                Pen p2 = new Pen(Color.FromArgb(39, 46, 52));
+                using Pen p1 = new Pen(Color.FromArgb(65, 74, 79), 2);
+                using Pen p2 = new Pen(Color.FromArgb(39, 46, 52));
 
                 for (int i = 0; i <= panel.Height / number; i++)
                 {
@@ -417,8 +421,8 @@ namespace WindowsTemplate.Page.Dsp
                     if (i == 0 || i == panel.Width / number) g.DrawLine(p1, number * i, 0, number * i, panel.Height);
                     else g.DrawLine(p2, number * i, 0, number * i, panel.Height);
                 }
-                Pen p3 = new Pen(Color.FromArgb(39, 46, 52));
-                Pen p4 = new Pen(Color.FromArgb(231, 207, 137), 3);
+                using Pen p3 = new Pen(Color.FromArgb(39, 46, 52));
+                using Pen p4 = new Pen(Color.FromArgb(231, 207, 137), 3);
                 g.DrawLine(p3, panel.Height, 0, 0, panel.Width);
 
                 // The curve is drawn over a 140 dB span, from -120 dB at the bottom to +20 dB at

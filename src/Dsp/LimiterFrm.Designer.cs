@@ -125,6 +125,7 @@ namespace WindowsTemplate.Page.Dsp
                 PictureBox.Image = Properties.Resources.MinusMove;
             text = Threshold[int.Parse(PictureBox.AccessibleName)];
             type = PictureBox;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
         private void Threshold_KeyPress(object sender, KeyPressEventArgs e)
@@ -151,6 +152,7 @@ namespace WindowsTemplate.Page.Dsp
                 PictureBox.Image = Properties.Resources.MinusMove;
             text = Ratio[int.Parse(PictureBox.AccessibleName)];
             type = PictureBox;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
         private void Ratio_KeyPress(object sender, KeyPressEventArgs e)
@@ -177,6 +179,7 @@ namespace WindowsTemplate.Page.Dsp
                 PictureBox.Image = Properties.Resources.MinusMove;
             text = Attack[int.Parse(PictureBox.AccessibleName)];
             type = PictureBox;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
         private void Attack_KeyPress(object sender, KeyPressEventArgs e)
@@ -203,6 +206,7 @@ namespace WindowsTemplate.Page.Dsp
                 PictureBox.Image = Properties.Resources.MinusMove;
             text = Release[int.Parse(PictureBox.AccessibleName)];
             type = PictureBox;
+            TimerAlgorithm(text, type);
             timer.Enabled = true;
         }
         private void Release_KeyPress(object sender, KeyPressEventArgs e)
@@ -961,7 +965,7 @@ namespace WindowsTemplate.Page.Dsp
             this.AttackChD.Size = new System.Drawing.Size(50, 16);
             this.AttackChD.TabIndex = 3;
             this.AttackChD.Tag = "Attack";
-            this.AttackChD.Text = "0";
+            this.AttackChD.Text = "1";
             this.AttackChD.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.AttackChD.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Attack_KeyPress);
             // 
@@ -1439,7 +1443,7 @@ namespace WindowsTemplate.Page.Dsp
             this.AttackChA.Size = new System.Drawing.Size(50, 16);
             this.AttackChA.TabIndex = 0;
             this.AttackChA.Tag = "Attack";
-            this.AttackChA.Text = "0";
+            this.AttackChA.Text = "1";
             this.AttackChA.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.AttackChA.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Attack_KeyPress);
             // 
@@ -1991,7 +1995,7 @@ namespace WindowsTemplate.Page.Dsp
             this.AttackChB.Size = new System.Drawing.Size(50, 16);
             this.AttackChB.TabIndex = 1;
             this.AttackChB.Tag = "Attack";
-            this.AttackChB.Text = "0";
+            this.AttackChB.Text = "1";
             this.AttackChB.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.AttackChB.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Attack_KeyPress);
             // 
@@ -2498,7 +2502,7 @@ namespace WindowsTemplate.Page.Dsp
             this.AttackChC.Size = new System.Drawing.Size(50, 16);
             this.AttackChC.TabIndex = 2;
             this.AttackChC.Tag = "Attack";
-            this.AttackChC.Text = "0";
+            this.AttackChC.Text = "1";
             this.AttackChC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.AttackChC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Attack_KeyPress);
             // 
