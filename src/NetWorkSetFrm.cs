@@ -96,6 +96,11 @@ namespace WindowsTemplate.Page
             {
                 if (MessageBox.Show("Are you sure you want to apply it?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    // Every octet is parsed first, so a bad one goes to the catch before anything
+                    // is stored or sent.
+                    if (mode == 1)
+                        foreach (TextBox octet in new TextBox[] { Address1, Address2, Address3, Address4, Mask1, Mask2, Mask3, Mask4, Gateway1, Gateway2, Gateway3, Gateway4 })
+                            Convert.ToByte(octet.Text);
                     // Takes whichever mode the radio buttons last chose, even when the address
                     // fields were never enabled.
                     MainFrm.channeData.IPObtain = mode;
@@ -103,15 +108,14 @@ namespace WindowsTemplate.Page
                         MyData.SendData.DeviceReadWrite(0xE1, 16, 0, 0, 0, 0);
                     else
                     {
-                        // Command 16 with 1 goes out before any text is parsed. If a later
-                        // Convert.ToByte throws, the catch swallows it, manual mode has already
-                        // been sent, and none of 17–19 follow.
+                        // Command 16 with 1 goes out before the octets are stored; they have all
+                        // parsed above.
                         MyData.SendData.DeviceReadWrite(0xE1, 16, 1, 0, 0, 0);
                         // These sleeps space out the consecutive writes to the device.
                         System.Threading.Thread.Sleep(10);
                         // Each octet must parse as 0–255. MaxLength 3 still lets "256" or "999"
-                        // through, which overflows, and an empty box throws a FormatException.
-                        // Fields assigned before the failing one stay updated in channeData.
+                        // through, which overflows, and an empty box throws a FormatException;
+                        // the check above has already turned both away.
                         MainFrm.channeData.IPAddress.Data.IP1 = Convert.ToByte(Address1.Text);
                         MainFrm.channeData.IPAddress.Data.IP2 = Convert.ToByte(Address2.Text);
                         MainFrm.channeData.IPAddress.Data.IP3 = Convert.ToByte(Address3.Text);
@@ -136,6 +140,7 @@ namespace WindowsTemplate.Page
             }
             catch (Exception)
             {
+                MessageBox.Show("The format of the input parameters is incorrect");
             }
         }
 

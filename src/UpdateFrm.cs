@@ -576,12 +576,11 @@ namespace WindowsTemplate.Page
 
 
                         // Type 1 frame announces the transfer. Its ACK is the first ACK handled in
-                        // state 3, which then sends packet 0.
+                        // state 3, which then sends packet 0. The flag is reset before sending, so
+                        // an ACK that arrives while the write returns is kept.
+                        mWorkData.DownLoadReceiveAckFlag = WaitReceive;
                         UartDataSend(1, 1, packetH, 14);
                         i = 2;
-                        // The flag is reset after sending, so an ACK that arrives between the
-                        // write and this line is lost and the wait ends in timeout.
-                        mWorkData.DownLoadReceiveAckFlag = WaitReceive;
                         mWorkData.timerTickNow = mWorkData.timerTick;
 
                         mProcessvale = mProcessvale + mProcessvalestep;
@@ -613,6 +612,9 @@ namespace WindowsTemplate.Page
                     case 3://数据应答校验
                         if (mWorkData.DownLoadReceiveAckFlag == ACKReceive)
                         {
+                            // Clear the flag before the next write, so an old ACK is not counted
+                            // twice and the answer to this write is not lost.
+                            mWorkData.DownLoadReceiveAckFlag = WaitReceive;
 
                             // Each ACK sends packet p. The ACK for the last packet arrives with p
                             // == PackNumber and moves on to the end frame.
@@ -659,9 +661,6 @@ namespace WindowsTemplate.Page
 
 
                             }
-                            // Clear the flag before the next wait so an old ACK is not counted
-                            // twice.
-                            mWorkData.DownLoadReceiveAckFlag = WaitReceive;
                             if (p < PackNumber)
                                 p++;
                             else
@@ -691,12 +690,15 @@ namespace WindowsTemplate.Page
                     // End frame: type 3 with 14 zero bytes. Its ACK or NACK decides success in
                     // state 7.
                     case 5:
+                        // packetH holds the last packet's frame by now, only 13 bytes for a
+                        // 1-byte rest, so the end frame takes a buffer of its own.
+                        packetH = new byte[14];
                         for (k = 0; k < st.Length; k++)
                             packetH[0] ^= st.stbytes[k];
                         for (k = 0; k < 14; k++)
                             packetH[k] = 0;
-                        UartDataSend(3, 1, packetH, 14);
                         mWorkData.DownLoadReceiveAckFlag = WaitReceive;
+                        UartDataSend(3, 1, packetH, 14);
                         i = 6;
                         break;
                     case 6:

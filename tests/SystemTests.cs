@@ -87,7 +87,7 @@ namespace WindowsTemplate.Tests
         }
 
         [Fact]
-        public void ABadOctetSendsTheModeButNothingAfterIt()
+        public void ABadOctetSaysSoAndSendsNothing()
         {
             Device d = Amps.Devices[3];
             lock (d) d.IpMode = 0;
@@ -97,6 +97,7 @@ namespace WindowsTemplate.Tests
             byte[] address = Get(d, () => d.IpAddress), mask = Get(d, () => d.Mask), gateway = Get(d, () => d.Gateway);
             foreach (string bad in new[] { "256", "" })
             {
+                Dialogs.Clear();
                 Answer(DialogResult.Yes);
                 Ui(() =>
                 {
@@ -105,16 +106,17 @@ namespace WindowsTemplate.Tests
                     n.Address2.Text = bad;
                     Click(n.Save);
                 });
-                Eventually(() => { lock (d) return d.IpMode == 1; });
+                Assert.Contains(Dialogs, t => t.EndsWith("The format of the input parameters is incorrect"));
                 Thread.Sleep(300);
                 lock (d)
                 {
+                    Assert.Equal(0, d.IpMode);
                     Assert.Equal(address, d.IpAddress);
                     Assert.Equal(mask, d.Mask);
                     Assert.Equal(gateway, d.Gateway);
                 }
-                Assert.Equal(10, MainFrm.channeData.IPAddress.Data.IP1);
-                lock (d) d.IpMode = 0;
+                Assert.Equal(0, MainFrm.channeData.IPObtain);
+                Assert.Equal(address[0], MainFrm.channeData.IPAddress.Data.IP1);
             }
         }
 
@@ -323,6 +325,34 @@ namespace WindowsTemplate.Tests
                 Assert.Equal(updates + 1, d.FirmwareUpdates);
             }
             Assert.False(Amps.Usb.BootloaderMode);
+        }
+
+        [Fact]
+        public void FirmwareUpdateTakesAnImmediateAnswer()
+        {
+            byte[] payload = Enumerable.Range(0, 40000).Select(i => (byte)(i * 7 + 3)).ToArray();
+            OpenFile(UpgradeFile(payload, 21));
+            Amps.Usb.BootReplyDelayMs = 0;
+            try
+            {
+                Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+                Eventually(() => Log().TrimEnd().EndsWith("Download success"), 30000);
+            }
+            finally
+            {
+                Amps.Usb.BootReplyDelayMs = 50;
+            }
+            lock (Amps.Devices[0]) Assert.Equal(payload, Amps.Devices[0].Firmware);
+        }
+
+        [Fact]
+        public void FirmwareUpdateWithOneByteInTheLastPacket()
+        {
+            byte[] payload = Payload.Take(52 * 4 + 1).ToArray();
+            OpenFile(UpgradeFile(payload, 21));
+            Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+            Eventually(() => Log().TrimEnd().EndsWith("Download success"), 20000);
+            lock (Amps.Devices[0]) Assert.Equal(payload, Amps.Devices[0].Firmware);
         }
 
         [Fact]
