@@ -192,9 +192,8 @@ namespace WindowsTemplate.Page
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Disposing the container releases designer components; the six page forms held in fields
-        /// are not in it and are disposed only if they are still child controls of Page at that
-        /// time.
+        /// Disposing the container releases designer components, then the six page forms held in
+        /// fields, shown or not.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -202,6 +201,9 @@ namespace WindowsTemplate.Page
             {
                 components.Dispose();
             }
+            if (disposing)
+                foreach (Form page in new Form[] { parallelSetFrm, netWorkSetFrm, factoryPresetFrm, signalGeneratorFrm, updateFrm, passwordFrm })
+                    page.Dispose();
             base.Dispose(disposing);
         }
 
