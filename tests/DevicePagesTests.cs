@@ -27,7 +27,7 @@ namespace WindowsTemplate.Tests
 
         private static string Source(int ch)
         {
-            return Ui(() => InfoFrm.taskSearch.Controls["source" + ch].Text);
+            return Ui(() => InfoFrm.Instance.Controls["source" + ch].Text);
         }
 
         [Fact]
@@ -39,7 +39,7 @@ namespace WindowsTemplate.Tests
             {
                 Connect(3);
                 OpenPage("Info");
-                Assert.Equal(d.Name, Ui(() => InfoFrm.taskSearch.label33.Text));
+                Assert.Equal(d.Name, Ui(() => InfoFrm.Instance.label33.Text));
                 Assert.Equal("Channel A：ANALOG", Source(0));
                 Assert.Equal("Channel C：DANTE", Source(2));
             }
@@ -58,16 +58,16 @@ namespace WindowsTemplate.Tests
             try
             {
                 OpenPage("Input Source");
-                Ui(() => InputSourceFrm.taskSearch.Aes.Checked = true);
-                Ui(() => InputSourceFrm.taskSearch.Dante_ChB.Checked = true);
+                Ui(() => InputSourceFrm.Instance.Aes.Checked = true);
+                Ui(() => InputSourceFrm.Instance.Dante_ChB.Checked = true);
                 Eventually(() => d.InputType == 1 && Block(d, 1, 1, 3)[1] == 1);
                 Assert.Equal("Channel B：ANALOG + AES", Source(1));
                 Assert.Equal("Channel C：ANALOG", Source(2));
                 Connect(2);
-                Assert.True(Ui(() => InputSourceFrm.taskSearch.Dante.Checked && !InputSourceFrm.taskSearch.Dante_ChB.Checked));
+                Assert.True(Ui(() => InputSourceFrm.Instance.Dante.Checked && !InputSourceFrm.Instance.Dante_ChB.Checked));
                 Connect(3);
-                Assert.True(Ui(() => InputSourceFrm.taskSearch.Aes.Checked && InputSourceFrm.taskSearch.Dante_ChB.Checked
-                    && !InputSourceFrm.taskSearch.Dante_ChC.Visible));
+                Assert.True(Ui(() => InputSourceFrm.Instance.Aes.Checked && InputSourceFrm.Instance.Dante_ChB.Checked
+                    && !InputSourceFrm.Instance.Dante_ChC.Visible));
             }
             finally
             {
@@ -83,23 +83,23 @@ namespace WindowsTemplate.Tests
             try
             {
                 OpenPage("Amp Mode");
-                AmpModeFrm a = AmpModeFrm.taskSearch;
+                AmpModeFrm a = AmpModeFrm.Instance;
                 Answer(DialogResult.Cancel);
                 Ui(() => a.WRadioButton_ChannelAB[2].Checked = true);
-                Assert.True(Ui(() => a.WRadioButton_ChannelAB[0].Checked && FrameFrm.taskSearch.labAB.Text == "A-B：Stereo"));
+                Assert.True(Ui(() => a.WRadioButton_ChannelAB[0].Checked && FrameFrm.Instance.labAB.Text == "A-B：Stereo"));
                 Assert.Equal(0, MainFrm.channeData.AmpMode.Data.Mode_AB);
                 Answer(DialogResult.OK);
                 Ui(() => a.WRadioButton_ChannelAB[2].Checked = true);
                 Eventually(() => Block(d, 3, 0, 0)[0] == 2);
-                Assert.True(Ui(() => FrameFrm.taskSearch.labAB.Text == "A-B：Bridge" && FrameFrm.taskSearch.labAB.ForeColor == Color.Red));
-                Control[] b = Ui(() => new Control[] { InputSourceFrm.taskSearch.Analog_ChB.Parent, DelayFrm.taskSearch.wPanel3,
-                    DspSetFrm.taskSearch.INB, DspSetFrm.taskSearch.OUTB, CompFrm.taskSearch.wPanel63, GateFrm.taskSearch.wTableLayoutPanel6,
-                    GainFrm.taskSearch.wPanel3, GainFrm.taskSearch.wPanel22, LimiterFrm.taskSearch.wTableLayoutPanel12 });
-                Assert.True(Ui(() => b.All(c => !c.Enabled) && InputSourceFrm.taskSearch.Analog_ChC.Parent.Enabled));
+                Assert.True(Ui(() => FrameFrm.Instance.labAB.Text == "A-B：Bridge" && FrameFrm.Instance.labAB.ForeColor == Color.Red));
+                Control[] b = Ui(() => new Control[] { InputSourceFrm.Instance.Analog_ChB.Parent, DelayFrm.Instance.wPanel3,
+                    DspSetFrm.Instance.INB, DspSetFrm.Instance.OUTB, CompFrm.Instance.wPanel63, GateFrm.Instance.wTableLayoutPanel6,
+                    GainFrm.Instance.wPanel3, GainFrm.Instance.wPanel22, LimiterFrm.Instance.wTableLayoutPanel12 });
+                Assert.True(Ui(() => b.All(c => !c.Enabled) && InputSourceFrm.Instance.Analog_ChC.Parent.Enabled));
                 Answer(DialogResult.OK);
                 Ui(() => a.WRadioButton_ChannelAB[0].Checked = true);
                 Eventually(() => Block(d, 3, 0, 0)[0] == 0);
-                Assert.True(Ui(() => b.All(c => c.Enabled) && FrameFrm.taskSearch.labAB.Text == "A-B：Stereo"));
+                Assert.True(Ui(() => b.All(c => c.Enabled) && FrameFrm.Instance.labAB.Text == "A-B：Stereo"));
             }
             finally
             {
@@ -117,8 +117,8 @@ namespace WindowsTemplate.Tests
                 Connect(2);
                 OpenPage("Info");
                 Connect(3);
-                Assert.True(Ui(() => FrameFrm.taskSearch.labCD.Text == "C-D：Parallel" && !InputSourceFrm.taskSearch.Analog_ChD.Parent.Enabled));
-                Assert.Equal(0, MainFrm.taskSearch.PageNum);
+                Assert.True(Ui(() => FrameFrm.Instance.labCD.Text == "C-D：Parallel" && !InputSourceFrm.Instance.Analog_ChD.Parent.Enabled));
+                Assert.Equal(0, MainFrm.Instance.PageNum);
             }
             finally
             {
@@ -137,11 +137,11 @@ namespace WindowsTemplate.Tests
                 OpenPage("Output Mode");
                 lock (Dialogs) Dialogs.Clear();
                 Answer(DialogResult.Cancel);
-                Ui(() => OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTAB[1].Checked = true);
-                Assert.True(Ui(() => OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTAB[0].Checked));
+                Ui(() => OutputSourceFrm.Instance.WRadioButton_ChannelOUTAB[1].Checked = true);
+                Assert.True(Ui(() => OutputSourceFrm.Instance.WRadioButton_ChannelOUTAB[0].Checked));
                 Assert.Equal(0, MainFrm.channeData.AmpOutMode.Data.OutModeAB);
                 Answer(DialogResult.OK);
-                Ui(() => OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTCD[2].Checked = true);
+                Ui(() => OutputSourceFrm.Instance.WRadioButton_ChannelOUTCD[2].Checked = true);
                 Eventually(() => Block(d, 3, 0, 2)[1] == 2);
                 Assert.Equal(0, Block(d, 3, 0, 2)[0]);
                 lock (Dialogs) Assert.Equal(2, Dialogs.Count(t => t.StartsWith("Output Mode")));

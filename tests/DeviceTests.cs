@@ -31,7 +31,7 @@ namespace WindowsTemplate.Tests
         {
             Device d = Connect(1);
             Assert.Equal("Current Connection：AMP-2  127.0.1.3", Ui(() => Window.CurrentConnection.Text));
-            Assert.Same(MainFrm.taskSearch, Ui(() => Window.Page.Controls[0]));
+            Assert.Same(MainFrm.Instance, Ui(() => Window.Page.Controls[0]));
             Assert.Equal(1000, MainFrm.channeData.INEQ[0].Data[5].Freq);
             Assert.Equal(111111, MainFrm.channeData.PassWord);
         }
@@ -43,14 +43,14 @@ namespace WindowsTemplate.Tests
             OpenPage("Sensitivity");
             Ui(() =>
             {
-                AmpSensitivityFrm.taskSearch.WRadioButton_ChannelAB[2].Checked = true;
-                AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[4].Checked = true;
+                AmpSensitivityFrm.Instance.WRadioButton_ChannelAB[2].Checked = true;
+                AmpSensitivityFrm.Instance.WRadioButton_ChannelCD[4].Checked = true;
             });
             Eventually(() => Block(d, 3, 0, 1)[0] == 2 && Block(d, 3, 0, 1)[1] == 4);
             Connect(1);
-            Assert.True(Ui(() => AmpSensitivityFrm.taskSearch.WRadioButton_ChannelAB[0].Checked));
+            Assert.True(Ui(() => AmpSensitivityFrm.Instance.WRadioButton_ChannelAB[0].Checked));
             Connect(0);
-            Assert.True(Ui(() => AmpSensitivityFrm.taskSearch.WRadioButton_ChannelAB[2].Checked && AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[4].Checked));
+            Assert.True(Ui(() => AmpSensitivityFrm.Instance.WRadioButton_ChannelAB[2].Checked && AmpSensitivityFrm.Instance.WRadioButton_ChannelCD[4].Checked));
         }
 
         [Fact]
@@ -58,7 +58,7 @@ namespace WindowsTemplate.Tests
         {
             Device d = Connect(2);
             lock (d) d.Blocks.Clear();
-            Ui(() => MainFrm.taskSearch.RefreshPage());
+            Ui(() => MainFrm.Instance.RefreshPage());
             System.Threading.Thread.Sleep(300);
             lock (d) Assert.Empty(d.Blocks);
         }

@@ -40,7 +40,7 @@ namespace WindowsTemplate.Tests
         {
             Device d = Connect(number);
             OpenPage("DSP");
-            Ui(() => Raise(item(DspSetFrm.taskSearch), "Click"));
+            Ui(() => Raise(item(DspSetFrm.Instance), "Click"));
             return d;
         }
 
@@ -48,7 +48,7 @@ namespace WindowsTemplate.Tests
         public void DelayFollowsDragTypingAndHoldAndComesBackAfterAReconnect()
         {
             Device d = OpenDsp(2, f => f.InDelay);
-            DelayFrm p = DelayFrm.taskSearch;
+            DelayFrm p = DelayFrm.Instance;
             try
             {
                 Assert.Equal(500, Ui(() => p.trackBar[0].Maximum));
@@ -80,7 +80,7 @@ namespace WindowsTemplate.Tests
                 Assert.InRange(held, 400, 499);
                 Eventually(() => U16(Block(d, 1, 3, 0), 4) == held);
 
-                Ui(() => Raise(DspSetFrm.taskSearch.OutDelay, "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.OutDelay, "Click"));
                 Assert.Equal(1000, Ui(() => p.trackBar[0].Maximum));
                 Enter(p.Ms[0], "80");
                 Eventually(() => U16(Block(d, 2, 0, 0), 4) == 800);
@@ -89,7 +89,7 @@ namespace WindowsTemplate.Tests
                 Assert.Equal("0.0", Ui(() => p.Ms[0].Text));
                 Connect(2);
                 Assert.Equal("80.0", Ui(() => p.Ms[0].Text));
-                Ui(() => Raise(DspSetFrm.taskSearch.InDelay, "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.InDelay, "Click"));
                 Assert.Equal("12.3", Ui(() => p.Ms[1].Text));
             }
             finally
@@ -102,14 +102,14 @@ namespace WindowsTemplate.Tests
         public void SwitchingFromOutputToInputDelayLeavesTheInputDelay()
         {
             Device d = OpenDsp(2, f => f.InDelay);
-            DelayFrm p = DelayFrm.taskSearch;
+            DelayFrm p = DelayFrm.Instance;
             try
             {
                 Enter(p.Ms[0], "20");
-                Ui(() => Raise(DspSetFrm.taskSearch.OutDelay, "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.OutDelay, "Click"));
                 Enter(p.Ms[0], "80");
                 Eventually(() => U16(Block(d, 2, 0, 0), 4) == 800);
-                Ui(() => Raise(DspSetFrm.taskSearch.InDelay, "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.InDelay, "Click"));
                 Thread.Sleep(300);
                 Assert.Equal("20.0", Ui(() => p.Ms[0].Text));
                 Assert.Equal(200, U16(Block(d, 1, 0, 0), 4));
@@ -124,8 +124,8 @@ namespace WindowsTemplate.Tests
         public void CompressorAndGateReachTheDeviceAndComeBack()
         {
             Device d = OpenDsp(2, f => f.Comp);
-            CompFrm c = CompFrm.taskSearch;
-            GateFrm g = GateFrm.taskSearch;
+            CompFrm c = CompFrm.Instance;
+            GateFrm g = GateFrm.Instance;
             try
             {
                 Ui(() => c.Switch[1].Checked = true);
@@ -135,7 +135,7 @@ namespace WindowsTemplate.Tests
                 Enter(c.Release[1], "200");
                 Eventually(() => Block(d, 1, 1, 2).SequenceEqual(new byte[] { 1, 60, 29, 0, 199, 0, 3, 0 }));
 
-                Ui(() => Raise(DspSetFrm.taskSearch.Controls.Find("GateCurve", true)[0], "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.Controls.Find("GateCurve", true)[0], "Click"));
                 Ui(() => g.Switch[0].Checked = true);
                 Enter(g.Threshold[0], "-60");
                 Enter(g.Release[0], "1500");
@@ -148,7 +148,7 @@ namespace WindowsTemplate.Tests
                 Connect(2);
                 Assert.Equal("1500", Ui(() => g.Release[0].Text));
                 Assert.True(Ui(() => g.Switch[0].Checked && g.Threshold[0].Text == "-60"));
-                Ui(() => Raise(DspSetFrm.taskSearch.Controls.Find("CompCurve", true)[0], "Click"));
+                Ui(() => Raise(DspSetFrm.Instance.Controls.Find("CompCurve", true)[0], "Click"));
                 Assert.Equal(new[] { "-20", "4", "30", "200" }, Ui(() => new[] { c.Threshold[1].Text, c.Ratio[1].Text, c.Attack[1].Text, c.Release[1].Text }));
                 Assert.True(Ui(() => c.Switch[1].Checked && !c.Switch[0].Checked));
             }
@@ -162,7 +162,7 @@ namespace WindowsTemplate.Tests
         public void MixerRoutesInputsToEachOutput()
         {
             Device d = OpenDsp(2, f => f.MixMtx);
-            MixMtxFrm m = MixMtxFrm.taskSearch;
+            MixMtxFrm m = MixMtxFrm.Instance;
             try
             {
                 Assert.True(Ui(() => m.Rout[2, 2].Checked && !m.Rout[2, 0].Checked));
@@ -184,7 +184,7 @@ namespace WindowsTemplate.Tests
         public void GainMuteAndPhaseOfInputsAndOutputs()
         {
             Device d = OpenDsp(2, f => f.Gain);
-            GainFrm g = GainFrm.taskSearch;
+            GainFrm g = GainFrm.Instance;
             try
             {
                 Assert.Equal("0.0", Ui(() => g.GainText[1].Text));
@@ -211,7 +211,7 @@ namespace WindowsTemplate.Tests
         public void LimiterPerOutputChannelAndABadEntryIsRefused()
         {
             Device d = OpenDsp(2, f => f.Limiter);
-            LimiterFrm l = LimiterFrm.taskSearch;
+            LimiterFrm l = LimiterFrm.Instance;
             try
             {
                 Ui(() => l.Switch[3].Checked = true);

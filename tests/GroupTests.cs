@@ -120,11 +120,11 @@ namespace WindowsTemplate.Tests
             lock (d) Assert.Equal("AMP-3", d.Name);
 
             Rename(d, "Stage Left");
-            Assert.Equal("Stage Left", Ui(() => InfoFrm.taskSearch.label33.Text));
+            Assert.Equal("Stage Left", Ui(() => InfoFrm.Instance.label33.Text));
             Eventually(() => { lock (d) return d.Name == "Stage Left"; });
             Rename(other, "Sub 2");
             Eventually(() => { lock (other) return other.Name == "Sub 2"; });
-            Assert.Equal("Stage Left", Ui(() => InfoFrm.taskSearch.label33.Text));
+            Assert.Equal("Stage Left", Ui(() => InfoFrm.Instance.label33.Text));
             Ui(() => Window.SearchDevices());
             Assert.Equal("Stage Left  " + d.Address, Ui(() => DeviceLabel(d.Address).Text));
             lock (d) d.Name = "AMP-3";

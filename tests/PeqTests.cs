@@ -18,7 +18,7 @@ namespace WindowsTemplate.Tests
     {
         private static PEQFrm P
         {
-            get { return PEQFrm.taskSearch; }
+            get { return PEQFrm.Instance; }
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace WindowsTemplate.Tests
         {
             Device d = Connect(3);
             OpenPage("DSP");
-            Ui(() => Click(menu(DspSetFrm.taskSearch)));
+            Ui(() => Click(menu(DspSetFrm.Instance)));
             // The page's first resize reopens its channel once, 100 ms later.
             Thread.Sleep(400);
             return d;
@@ -122,7 +122,7 @@ namespace WindowsTemplate.Tests
             Device d = OpenPeq(f => f.OutPEQ);
             try
             {
-                Ui(() => Click(DspSetFrm.taskSearch.OUTB));
+                Ui(() => Click(DspSetFrm.Instance.OUTB));
                 Ui(() => Click(P.Bt_HPF));
                 Enter(P.HPF_Freq, "100");
                 Ui(() => P.HPFType.SelectedIndex = 9);
@@ -166,9 +166,9 @@ namespace WindowsTemplate.Tests
                 Ui(() => Click(P.ByPass));
                 Eventually(() => Block(d, 2, 0, 7)[7] == 1);
                 Assert.True(Ui(() => P.labByPass.Visible));
-                Ui(() => Click(DspSetFrm.taskSearch.OUTB));
+                Ui(() => Click(DspSetFrm.Instance.OUTB));
                 Assert.False(Ui(() => P.labByPass.Visible));
-                Ui(() => Click(DspSetFrm.taskSearch.OUTA));
+                Ui(() => Click(DspSetFrm.Instance.OUTA));
                 Ui(() => Click(P.ByPass));
                 Eventually(() => Block(d, 2, 0, 7)[7] == 0);
             }
@@ -212,7 +212,7 @@ namespace WindowsTemplate.Tests
                 Enter(P.Gain_EQ, "4.5");
                 Enter(P.Volume, "-3");
                 Ui(() => Click(P.bt_PeqCopy));
-                Ui(() => Click(DspSetFrm.taskSearch.IND));
+                Ui(() => Click(DspSetFrm.Instance.IND));
                 Ui(() => Click(P.bt_PeqPaste));
                 Eventually(() => U16(Block(d, 1, 3, 0x14), 2) == 165 && U16(Block(d, 1, 3, 0), 0) == 970);
                 Assert.Equal("-3.0", Ui(() => P.Volume.Text));

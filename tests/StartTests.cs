@@ -10,7 +10,7 @@ namespace WindowsTemplate.Tests
         public void ProgramStartOpensTheMainWindow()
         {
             FrameFrm frame = Window;
-            Assert.Same(FrameFrm.taskSearch, frame);
+            Assert.Same(FrameFrm.Instance, frame);
             Assert.True(Ui(() => Window.Visible && Window.connectToolStripMenuItem.Text == "Connect"));
         }
     }

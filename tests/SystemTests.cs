@@ -50,8 +50,8 @@ namespace WindowsTemplate.Tests
         public void NetworkSettingsAreAppliedAndShownAfterAReconnect()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.NetWork);
-            NetWorkSetFrm n = NetWorkSetFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.NetWork);
+            NetWorkSetFrm n = NetWorkSetFrm.Instance;
             Answer(DialogResult.Yes);
             Ui(() =>
             {
@@ -92,8 +92,8 @@ namespace WindowsTemplate.Tests
             Device d = Amps.Devices[3];
             lock (d) d.IpMode = 0;
             Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.NetWork);
-            NetWorkSetFrm n = NetWorkSetFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.NetWork);
+            NetWorkSetFrm n = NetWorkSetFrm.Instance;
             byte[] address = Get(d, () => d.IpAddress), mask = Get(d, () => d.Mask), gateway = Get(d, () => d.Gateway);
             foreach (string bad in new[] { "256", "" })
             {
@@ -124,7 +124,7 @@ namespace WindowsTemplate.Tests
         public void RestartAndFactoryResetAreSentOnlyWhenConfirmed()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.NetWork);
+            OpenTab(SystemSetFrm.Instance.NetWork);
             int boots, resets;
             lock (d)
             {
@@ -133,14 +133,14 @@ namespace WindowsTemplate.Tests
                 d.SignalSwitch = 1;
             }
             Answer(DialogResult.No);
-            Ui(() => Click(NetWorkSetFrm.taskSearch.Restart));
+            Ui(() => Click(NetWorkSetFrm.Instance.Restart));
             Answer(DialogResult.No);
-            Ui(() => Click(NetWorkSetFrm.taskSearch.Factory));
+            Ui(() => Click(NetWorkSetFrm.Instance.Factory));
             Answer(DialogResult.Yes);
-            Ui(() => Click(NetWorkSetFrm.taskSearch.Restart));
+            Ui(() => Click(NetWorkSetFrm.Instance.Restart));
             Eventually(() => { lock (d) return d.Boots == boots + 1; });
             Answer(DialogResult.Yes);
-            Ui(() => Click(NetWorkSetFrm.taskSearch.Factory));
+            Ui(() => Click(NetWorkSetFrm.Instance.Factory));
             Eventually(() => { lock (d) return d.FactoryResets == resets + 1; });
             lock (d)
             {
@@ -153,11 +153,11 @@ namespace WindowsTemplate.Tests
         public void TheParallelTabOpensAgainAfterAnotherTab()
         {
             Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.NetWork);
-            Assert.Equal(21, MainFrm.taskSearch.PageNum);
-            Ui(() => Click(SystemSetFrm.taskSearch.Parallel));
-            Assert.Equal(20, MainFrm.taskSearch.PageNum);
-            ParallelSetFrm page = Ui(() => (ParallelSetFrm)Field<Panel>(SystemSetFrm.taskSearch, "Page").Controls[0]);
+            OpenTab(SystemSetFrm.Instance.NetWork);
+            Assert.Equal(21, MainFrm.Instance.PageNum);
+            Ui(() => Click(SystemSetFrm.Instance.Parallel));
+            Assert.Equal(20, MainFrm.Instance.PageNum);
+            ParallelSetFrm page = Ui(() => (ParallelSetFrm)Field<Panel>(SystemSetFrm.Instance, "Page").Controls[0]);
             var a = Field<WindowsTemplate.MyControl.RadioButton.WRadioButton>(page, "wRadioButton1");
             var b = Field<WindowsTemplate.MyControl.RadioButton.WRadioButton>(page, "wRadioButton2");
             Ui(() => a.Checked = true);
@@ -169,8 +169,8 @@ namespace WindowsTemplate.Tests
         public void PresetsAreSavedLoadedBootedAndRenamed()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Factory);
-            FactoryPresetFrm p = FactoryPresetFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.Factory);
+            FactoryPresetFrm p = FactoryPresetFrm.Instance;
             Ui(() => Click(p.ModeBtn[4]));
             Assert.Equal(4, p.ID);
             Ui(() => Click(p.SaveMode));
@@ -203,8 +203,8 @@ namespace WindowsTemplate.Tests
         public void RenameRefusesALongNameAndKeysPastZ()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Factory);
-            FactoryPresetFrm p = FactoryPresetFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.Factory);
+            FactoryPresetFrm p = FactoryPresetFrm.Instance;
             Ui(() => Click(p.ModeBtn[6]));
             string name;
             lock (d) name = d.PresetNames[6];
@@ -245,8 +245,8 @@ namespace WindowsTemplate.Tests
                 d.SignalType = 0;
             }
             Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Signal);
-            SignalGeneratorFrm s = SignalGeneratorFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.Signal);
+            SignalGeneratorFrm s = SignalGeneratorFrm.Instance;
             Ui(() =>
             {
                 s.SignalSwitch.Checked = true;
@@ -289,7 +289,7 @@ namespace WindowsTemplate.Tests
         private static void OpenFile(byte[] file)
         {
             Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Update);
+            OpenTab(SystemSetFrm.Instance.Update);
             string path = Path.Combine(Path.GetTempPath(), "SystemTests.bin");
             File.WriteAllBytes(path, file);
             Answer<Form>(f =>
@@ -297,12 +297,12 @@ namespace WindowsTemplate.Tests
                 All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
             });
-            Ui(() => Click(UpdateFrm.taskSearch.Bt_OpenFile));
+            Ui(() => Click(UpdateFrm.Instance.Bt_OpenFile));
         }
 
         private static string Log()
         {
-            return Ui(() => Field<RichTextBox>(UpdateFrm.taskSearch, "rtb_Log").Text);
+            return Ui(() => Field<RichTextBox>(UpdateFrm.Instance, "rtb_Log").Text);
         }
 
         [Fact]
@@ -311,14 +311,14 @@ namespace WindowsTemplate.Tests
             OpenFile(UpgradeFile(Payload, 21));
             Assert.StartsWith("1、Open upgrade file", Log());
             Assert.EndsWith("File correct  Version:V2.1", Log().TrimEnd());
-            Assert.True(Ui(() => UpdateFrm.taskSearch.Bt_Update.Enabled));
+            Assert.True(Ui(() => UpdateFrm.Instance.Bt_Update.Enabled));
             Device d = Amps.Devices[0];
             int updates;
             lock (d) updates = d.FirmwareUpdates;
-            Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+            Ui(() => Click(UpdateFrm.Instance.Bt_Update));
             Eventually(() => Log().TrimEnd().EndsWith("Download success"), 20000);
             Assert.Contains("BL:V2.0  Hardware: V1.0  Software: V2.1", Log());
-            Assert.Equal(100, Ui(() => Field<ProgressBar>(UpdateFrm.taskSearch, "PB_DownloadProgress").Value));
+            Assert.Equal(100, Ui(() => Field<ProgressBar>(UpdateFrm.Instance, "PB_DownloadProgress").Value));
             lock (d)
             {
                 Assert.Equal(Payload, d.Firmware);
@@ -335,7 +335,7 @@ namespace WindowsTemplate.Tests
             Amps.Usb.BootReplyDelayMs = 0;
             try
             {
-                Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+                Ui(() => Click(UpdateFrm.Instance.Bt_Update));
                 Eventually(() => Log().TrimEnd().EndsWith("Download success"), 30000);
             }
             finally
@@ -350,7 +350,7 @@ namespace WindowsTemplate.Tests
         {
             byte[] payload = Payload.Take(52 * 4 + 1).ToArray();
             OpenFile(UpgradeFile(payload, 21));
-            Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+            Ui(() => Click(UpdateFrm.Instance.Bt_Update));
             Eventually(() => Log().TrimEnd().EndsWith("Download success"), 20000);
             lock (Amps.Devices[0]) Assert.Equal(payload, Amps.Devices[0].Firmware);
         }
@@ -362,7 +362,7 @@ namespace WindowsTemplate.Tests
             file[300] ^= 1;
             OpenFile(file);
             Assert.EndsWith("File error, not an upgrade file", Log().TrimEnd());
-            Assert.False(Ui(() => UpdateFrm.taskSearch.Bt_Update.Enabled));
+            Assert.False(Ui(() => UpdateFrm.Instance.Bt_Update.Enabled));
         }
 
         [Fact]
@@ -372,7 +372,7 @@ namespace WindowsTemplate.Tests
             Amps.Stop();
             try
             {
-                Ui(() => Click(UpdateFrm.taskSearch.Bt_Update));
+                Ui(() => Click(UpdateFrm.Instance.Bt_Update));
                 Assert.Contains("“Device not online”", Log());
             }
             finally
@@ -391,8 +391,8 @@ namespace WindowsTemplate.Tests
         public void ANewPasswordAndBootLockLockTheDeviceAfterARestart()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Password);
-            PasswordFrm p = PasswordFrm.taskSearch;
+            OpenTab(SystemSetFrm.Instance.Password);
+            PasswordFrm p = PasswordFrm.Instance;
             Ui(() =>
             {
                 p.NewPassword.Text = "246810";
@@ -402,9 +402,9 @@ namespace WindowsTemplate.Tests
                 Click(p.Apply);
             });
             Eventually(() => { lock (d) return d.Password == 246810 && d.BootLock == 1 && d.BootsLeft == 1; });
-            Ui(() => Click(SystemSetFrm.taskSearch.NetWork));
+            Ui(() => Click(SystemSetFrm.Instance.NetWork));
             Answer(DialogResult.Yes);
-            Ui(() => Click(NetWorkSetFrm.taskSearch.Restart));
+            Ui(() => Click(NetWorkSetFrm.Instance.Restart));
             Eventually(() => d.LockDue);
 
             Dialogs.Clear();
@@ -421,14 +421,14 @@ namespace WindowsTemplate.Tests
         public void APasswordThatIsNoNumberIsNotSent()
         {
             Device d = Connect(3);
-            OpenTab(SystemSetFrm.taskSearch.Password);
+            OpenTab(SystemSetFrm.Instance.Password);
             int password;
             lock (d) password = d.Password;
             Dialogs.Clear();
             Ui(() =>
             {
-                PasswordFrm.taskSearch.NewPassword.Text = "12a";
-                Click(PasswordFrm.taskSearch.Modify);
+                PasswordFrm.Instance.NewPassword.Text = "12a";
+                Click(PasswordFrm.Instance.Modify);
             });
             Assert.Contains(Dialogs, t => t.EndsWith("The format of the input parameters is incorrect"));
             Thread.Sleep(300);

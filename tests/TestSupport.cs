@@ -34,7 +34,7 @@ namespace WindowsTemplate.Tests
 
         public static FrameFrm Window
         {
-            get { Start(); return FrameFrm.taskSearch; }
+            get { Start(); return FrameFrm.Instance; }
         }
 
         private static void Start()
@@ -54,7 +54,7 @@ namespace WindowsTemplate.Tests
             }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Eventually(() => FrameFrm.taskSearch != null && FrameFrm.taskSearch.IsHandleCreated && FrameFrm.taskSearch.Visible, 20000);
+            Eventually(() => FrameFrm.Instance != null && FrameFrm.Instance.IsHandleCreated && FrameFrm.Instance.Visible, 20000);
             Ui(() =>
             {
                 HID.Hid.Port = amps.Usb.Port;
@@ -81,7 +81,7 @@ namespace WindowsTemplate.Tests
         {
             Start();
             Exception error = null;
-            FrameFrm.taskSearch.Invoke((MethodInvoker)delegate
+            FrameFrm.Instance.Invoke((MethodInvoker)delegate
             {
                 try { action(); }
                 catch (Exception ex) { error = ex; }
@@ -175,7 +175,7 @@ namespace WindowsTemplate.Tests
             Device d = Amps.Devices[number];
             Ui(() =>
             {
-                FrameFrm.taskSearch.SearchDevices();
+                FrameFrm.Instance.SearchDevices();
                 Raise(DeviceLabel(d.Address), "MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             });
             return d;
@@ -186,12 +186,12 @@ namespace WindowsTemplate.Tests
         /// </summary>
         public static void OpenPage(string title)
         {
-            Ui(() => Click(MainFrm.taskSearch.Controls.Find("Menu", false)[0].Controls.Cast<Control>().First(c => c.Text == title)));
+            Ui(() => Click(MainFrm.Instance.Controls.Find("Menu", false)[0].Controls.Cast<Control>().First(c => c.Text == title)));
         }
 
         public static Label DeviceLabel(string ip)
         {
-            return All(FrameFrm.taskSearch.flowLayoutPanel1).OfType<Label>().First(l => l.Text.EndsWith("  " + ip));
+            return All(FrameFrm.Instance.flowLayoutPanel1).OfType<Label>().First(l => l.Text.EndsWith("  " + ip));
         }
 
         public static IEnumerable<Control> All(Control root)

@@ -25,7 +25,7 @@ namespace WindowsTemplate.Tests
             Assert.StartsWith("Current Connection：USB", Ui(() => Window.CurrentConnection.Text));
             Assert.Null(MainFrm.ClientSocket);
             OpenPage("Sensitivity");
-            Ui(() => AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[3].Checked = true);
+            Ui(() => AmpSensitivityFrm.Instance.WRadioButton_ChannelCD[3].Checked = true);
             Eventually(() => Block(d, 3, 0, 1)[1] == 3);
             ClickConnect();
             Assert.Equal("Connect", Ui(() => Window.connectToolStripMenuItem.Text));
@@ -33,7 +33,7 @@ namespace WindowsTemplate.Tests
             Connect(1);
             ClickConnect();
             OpenPage("Sensitivity");
-            Assert.True(Ui(() => AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[3].Checked));
+            Assert.True(Ui(() => AmpSensitivityFrm.Instance.WRadioButton_ChannelCD[3].Checked));
             ClickConnect();
         }
 

@@ -10,7 +10,7 @@ namespace WindowsTemplate.Page
 {
     public partial class AmpModeFrm : Form
     {
-        public static AmpModeFrm taskSearch;
+        public static AmpModeFrm Instance;
         public WRadioButton[] WRadioButton_ChannelAB;
         public WRadioButton[] WRadioButton_ChannelCD;
         public AmpModeFrm()
@@ -21,7 +21,7 @@ namespace WindowsTemplate.Page
             this.BackColor = Color.Transparent;
             // Other pages and the handlers reach this page through this static field, which holds
             // the most recently constructed instance.
-            AmpModeFrm.taskSearch = this;
+            AmpModeFrm.Instance = this;
             // Array order must match each button's TabIndex, because the handlers index it with
             // the stored mode.
             this.WRadioButton_ChannelAB = new WRadioButton[] {  this.wRadioButton10, //Stereo
@@ -66,47 +66,47 @@ namespace WindowsTemplate.Page
                         // that mode already matches, there is no dialog, and the nested call
                         // refreshes the label and the enabled state. Mode_AB must be 0 to 2 or
                         // this index throws.
-                        AmpModeFrm.taskSearch.WRadioButton_ChannelAB[MainFrm.channeData.AmpMode.Data.Mode_AB].Checked = true;
+                        AmpModeFrm.Instance.WRadioButton_ChannelAB[MainFrm.channeData.AmpMode.Data.Mode_AB].Checked = true;
                         // The nested call has already updated everything for the restored mode, so
                         // nothing here should run with the rejected button.
                         return;
                     }
                 }
-                WindowsTemplate.Page.Dsp.MixMtxFrm.taskSearch.timer1.Start();
-                FrameFrm.taskSearch.labAB.Text = "A-B：" + strMode[control.TabIndex];
+                WindowsTemplate.Page.Dsp.MixMtxFrm.Instance.timer1.Start();
+                FrameFrm.Instance.labAB.Text = "A-B：" + strMode[control.TabIndex];
             }
 
             // This runs for unchecked events too, so it reads the Stereo button rather than the
             // sender. Second-channel controls on the other pages are usable only in Stereo.
             if (WRadioButton_ChannelAB[0].Checked)
             {
-                InputSourceFrm.taskSearch.wPanel2.Enabled = true;
-                DelayFrm.taskSearch.wPanel3.Enabled = true;
-                DspSetFrm.taskSearch.INB.Enabled = true;
-                DspSetFrm.taskSearch.OUTB.Enabled = true;
+                InputSourceFrm.Instance.wPanel2.Enabled = true;
+                DelayFrm.Instance.wPanel3.Enabled = true;
+                DspSetFrm.Instance.INB.Enabled = true;
+                DspSetFrm.Instance.OUTB.Enabled = true;
 
-                CompFrm.taskSearch.wPanel63.Enabled = true;
-                GateFrm.taskSearch.wTableLayoutPanel6.Enabled = true;
-                GainFrm.taskSearch.wPanel3.Enabled = true;
-                GainFrm.taskSearch.wPanel22.Enabled = true;
-                LimiterFrm.taskSearch.wTableLayoutPanel12.Enabled = true;
+                CompFrm.Instance.wPanel63.Enabled = true;
+                GateFrm.Instance.wTableLayoutPanel6.Enabled = true;
+                GainFrm.Instance.wPanel3.Enabled = true;
+                GainFrm.Instance.wPanel22.Enabled = true;
+                LimiterFrm.Instance.wTableLayoutPanel12.Enabled = true;
 
-                FrameFrm.taskSearch.labAB.ForeColor = Color.Black;
+                FrameFrm.Instance.labAB.ForeColor = Color.Black;
             }
             else
             {
-                InputSourceFrm.taskSearch.wPanel2.Enabled = false;
-                DelayFrm.taskSearch.wPanel3.Enabled = false;
-                DspSetFrm.taskSearch.INB.Enabled = false;
-                DspSetFrm.taskSearch.OUTB.Enabled = false;
+                InputSourceFrm.Instance.wPanel2.Enabled = false;
+                DelayFrm.Instance.wPanel3.Enabled = false;
+                DspSetFrm.Instance.INB.Enabled = false;
+                DspSetFrm.Instance.OUTB.Enabled = false;
 
-                CompFrm.taskSearch.wPanel63.Enabled = false;
-                GateFrm.taskSearch.wTableLayoutPanel6.Enabled = false;
-                GainFrm.taskSearch.wPanel3.Enabled = false;
-                GainFrm.taskSearch.wPanel22.Enabled = false;
-                LimiterFrm.taskSearch.wTableLayoutPanel12.Enabled = false;
+                CompFrm.Instance.wPanel63.Enabled = false;
+                GateFrm.Instance.wTableLayoutPanel6.Enabled = false;
+                GainFrm.Instance.wPanel3.Enabled = false;
+                GainFrm.Instance.wPanel22.Enabled = false;
+                LimiterFrm.Instance.wTableLayoutPanel12.Enabled = false;
 
-                FrameFrm.taskSearch.labAB.ForeColor = Color.Red;
+                FrameFrm.Instance.labAB.ForeColor = Color.Red;
             }
         }
         private void WRadioButton_ChannelCD_CheckedChangeEvent(object sender, EventArgs e)
@@ -134,45 +134,45 @@ namespace WindowsTemplate.Page
                         // This re-enters the handler with a mode equal to Mode_CD, so the label
                         // and enabled state are refreshed without a dialog. Mode_CD must be 0 to
                         // 2.
-                        AmpModeFrm.taskSearch.WRadioButton_ChannelCD[MainFrm.channeData.AmpMode.Data.Mode_CD].Checked = true;
+                        AmpModeFrm.Instance.WRadioButton_ChannelCD[MainFrm.channeData.AmpMode.Data.Mode_CD].Checked = true;
                         return;
                     }
                 }
-                WindowsTemplate.Page.Dsp.MixMtxFrm.taskSearch.timer1.Start();
-                FrameFrm.taskSearch.labCD.Text = "C-D：" + strMode[control.TabIndex];
+                WindowsTemplate.Page.Dsp.MixMtxFrm.Instance.timer1.Start();
+                FrameFrm.Instance.labCD.Text = "C-D：" + strMode[control.TabIndex];
             }
 
             // This is evaluated on both checked and unchecked events. Channel D controls elsewhere
             // are enabled only while C-D is Stereo.
             if (WRadioButton_ChannelCD[0].Checked)
             {
-                InputSourceFrm.taskSearch.wPanel1.Enabled = true;
-                DelayFrm.taskSearch.wPanel5.Enabled = true;
-                DspSetFrm.taskSearch.IND.Enabled = true;
-                DspSetFrm.taskSearch.OUTD.Enabled = true;
+                InputSourceFrm.Instance.wPanel1.Enabled = true;
+                DelayFrm.Instance.wPanel5.Enabled = true;
+                DspSetFrm.Instance.IND.Enabled = true;
+                DspSetFrm.Instance.OUTD.Enabled = true;
 
-                CompFrm.taskSearch.wPanel65.Enabled = true;
-                GateFrm.taskSearch.wTableLayoutPanel14.Enabled = true;
-                GainFrm.taskSearch.wPanel14.Enabled = true;
-                GainFrm.taskSearch.wPanel30.Enabled = true;
-                LimiterFrm.taskSearch.wTableLayoutPanel14.Enabled = true;
+                CompFrm.Instance.wPanel65.Enabled = true;
+                GateFrm.Instance.wTableLayoutPanel14.Enabled = true;
+                GainFrm.Instance.wPanel14.Enabled = true;
+                GainFrm.Instance.wPanel30.Enabled = true;
+                LimiterFrm.Instance.wTableLayoutPanel14.Enabled = true;
 
-                FrameFrm.taskSearch.labCD.ForeColor = Color.Black;
+                FrameFrm.Instance.labCD.ForeColor = Color.Black;
             }
             else
             {
-                InputSourceFrm.taskSearch.wPanel1.Enabled = false;
-                DelayFrm.taskSearch.wPanel5.Enabled = false;
-                DspSetFrm.taskSearch.IND.Enabled = false;
-                DspSetFrm.taskSearch.OUTD.Enabled = false;
+                InputSourceFrm.Instance.wPanel1.Enabled = false;
+                DelayFrm.Instance.wPanel5.Enabled = false;
+                DspSetFrm.Instance.IND.Enabled = false;
+                DspSetFrm.Instance.OUTD.Enabled = false;
 
-                CompFrm.taskSearch.wPanel65.Enabled = false;
-                GateFrm.taskSearch.wTableLayoutPanel14.Enabled = false;
-                GainFrm.taskSearch.wPanel14.Enabled = false;
-                GainFrm.taskSearch.wPanel30.Enabled = false;
-                LimiterFrm.taskSearch.wTableLayoutPanel14.Enabled = false;
+                CompFrm.Instance.wPanel65.Enabled = false;
+                GateFrm.Instance.wTableLayoutPanel14.Enabled = false;
+                GainFrm.Instance.wPanel14.Enabled = false;
+                GainFrm.Instance.wPanel30.Enabled = false;
+                LimiterFrm.Instance.wTableLayoutPanel14.Enabled = false;
 
-                FrameFrm.taskSearch.labCD.ForeColor = Color.Red;
+                FrameFrm.Instance.labCD.ForeColor = Color.Red;
             }
         }
     }

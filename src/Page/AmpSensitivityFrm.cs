@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
         /// <summary>
         /// Set by the constructor, so it always refers to the most recently created instance.
         /// </summary>
-        public static AmpSensitivityFrm taskSearch;
+        public static AmpSensitivityFrm Instance;
         public WRadioButton[] WRadioButton_ChannelAB = null;
         public WRadioButton[] WRadioButton_ChannelCD = null;
 
@@ -25,7 +25,7 @@ namespace WindowsTemplate.Page
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
             // Array order follows TabIndex, so index equals the level code (index 0 = 0.775V).
             WRadioButton_ChannelAB = new WRadioButton[] {wRadioButton10, wRadioButton9, wRadioButton7, wRadioButton5, wRadioButton4 };
             WRadioButton_ChannelCD = new WRadioButton[] { wRadioButton8, wRadioButton6, wRadioButton3, wRadioButton2, wRadioButton1 };

@@ -11,7 +11,7 @@ namespace WindowsTemplate.Page
         /// <summary>
         /// This holds the most recently constructed instance.
         /// </summary>
-        public static DelayFrm taskSearch;  //输出窗口
+        public static DelayFrm Instance;  //输出窗口
         /// <summary>
         /// 线控电机
         /// </summary>
@@ -30,7 +30,7 @@ namespace WindowsTemplate.Page
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             this.BackColor = System.Drawing.Color.Transparent;
-            taskSearch = this;
+            Instance = this;
             // This runs after InitializeComponent because it reads the designer fields.
             InitializationEvent();
         }

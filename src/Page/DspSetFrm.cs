@@ -19,7 +19,7 @@ namespace WindowsTemplate.Page
         /// Set by the constructor to the most recently built instance, so other forms can reach
         /// this one without holding a reference.
         /// </summary>
-        public static DspSetFrm taskSearch;
+        public static DspSetFrm Instance;
 
         private Label label1;
         private MyControl.TableLayoutPanel.WTableLayoutPanel wTableLayoutPanel1;
@@ -68,7 +68,7 @@ namespace WindowsTemplate.Page
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ namespace WindowsTemplate.Page
                 case 0:
                     // DelayFrm is shared by input and output delay; IO 1 selects the input side
                     // and IO 2 the output side.
-                    DelayFrm.taskSearch.IO = 1;
-                    MainFrm.taskSearch.PageNum = 6;
+                    DelayFrm.Instance.IO = 1;
+                    MainFrm.Instance.PageNum = 6;
                     InDelay.Image = Resources.DelaySelect;
                     InDelay.ForeColor = Color.White;
                     // Page holds exactly one child form. It is cleared before each Add so two
@@ -131,20 +131,20 @@ namespace WindowsTemplate.Page
                     // so the arrays must hold at least four entries.
                     for (int i = 0; i < 4; i++)
                     {
-                        DelayFrm.taskSearch.trackBar[i].Maximum = 500;
-                        DelayFrm.taskSearch.labels_1[i].Text = "50";
-                        DelayFrm.taskSearch.labels_2[i].Text = "40";
-                        DelayFrm.taskSearch.labels_3[i].Text = "30";
-                        DelayFrm.taskSearch.labels_4[i].Text = "20";
-                        DelayFrm.taskSearch.labels_5[i].Text = "10";
+                        DelayFrm.Instance.trackBar[i].Maximum = 500;
+                        DelayFrm.Instance.labels_1[i].Text = "50";
+                        DelayFrm.Instance.labels_2[i].Text = "40";
+                        DelayFrm.Instance.labels_3[i].Text = "30";
+                        DelayFrm.Instance.labels_4[i].Text = "20";
+                        DelayFrm.Instance.labels_5[i].Text = "10";
                     }
-                    MainFrm.taskSearch.RefreshPage();
+                    MainFrm.Instance.RefreshPage();
                     // Output delay (case 5) and the mixer and gain pages never set IsPass here, so
                     // they keep whatever value it had before.
                     SendData.IsPass = true;
                     break;
                 case 1:
-                    PEQFrm.taskSearch.IO = 1;
+                    PEQFrm.Instance.IO = 1;
                     InPEQ.Image = Resources.PEQSelect;
                     InPEQ.ForeColor = Color.White;
                     InPEQPanel.Visible = true;
@@ -161,7 +161,7 @@ namespace WindowsTemplate.Page
                     Comp_Click(this.CompCurve, null);
                     break;
                 case 3:
-                    MainFrm.taskSearch.PageNum = 12;
+                    MainFrm.Instance.PageNum = 12;
                     MixMtx.Image = Resources.RouterSelect;
                     MixMtx.ForeColor = Color.White;
                     Page.Controls.Clear();
@@ -171,10 +171,10 @@ namespace WindowsTemplate.Page
                     mixMtxFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(mixMtxFrm);
                     mixMtxFrm.Show();
-                    MainFrm.taskSearch.RefreshPage();
+                    MainFrm.Instance.RefreshPage();
                     break;
                 case 4:
-                    MainFrm.taskSearch.PageNum = 13;
+                    MainFrm.Instance.PageNum = 13;
                     Gain.Image = Resources.GainSelecct;
                     Gain.ForeColor = Color.White;
                     Page.Controls.Clear();
@@ -184,11 +184,11 @@ namespace WindowsTemplate.Page
                     gainFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(gainFrm);
                     gainFrm.Show();
-                    MainFrm.taskSearch.RefreshPage();
+                    MainFrm.Instance.RefreshPage();
                     break;
                 case 5:
-                    DelayFrm.taskSearch.IO = 2;
-                    MainFrm.taskSearch.PageNum = 14;
+                    DelayFrm.Instance.IO = 2;
+                    MainFrm.Instance.PageNum = 14;
                     OutDelay.Image = Resources.DelaySelect;
                     OutDelay.ForeColor = Color.White;
                     Page.Controls.Clear();
@@ -200,17 +200,17 @@ namespace WindowsTemplate.Page
                     delayFrm.Show();
                     for (int i = 0; i < 4; i++)
                     {
-                        DelayFrm.taskSearch.trackBar[i].Maximum = 1000;
-                        DelayFrm.taskSearch.labels_1[i].Text = "100";
-                        DelayFrm.taskSearch.labels_2[i].Text = "80";
-                        DelayFrm.taskSearch.labels_3[i].Text = "60";
-                        DelayFrm.taskSearch.labels_4[i].Text = "40";
-                        DelayFrm.taskSearch.labels_5[i].Text = "20";
+                        DelayFrm.Instance.trackBar[i].Maximum = 1000;
+                        DelayFrm.Instance.labels_1[i].Text = "100";
+                        DelayFrm.Instance.labels_2[i].Text = "80";
+                        DelayFrm.Instance.labels_3[i].Text = "60";
+                        DelayFrm.Instance.labels_4[i].Text = "40";
+                        DelayFrm.Instance.labels_5[i].Text = "20";
                     }
-                    MainFrm.taskSearch.RefreshPage();
+                    MainFrm.Instance.RefreshPage();
                     break;
                 case 6:
-                    PEQFrm.taskSearch.IO = 2;
+                    PEQFrm.Instance.IO = 2;
                     OutPEQ.Image = Resources.PEQSelect;
                     OutPEQ.ForeColor = Color.White;
                     OutPEQPanel.Visible = true;
@@ -220,7 +220,7 @@ namespace WindowsTemplate.Page
                     // IsPass is held false while the limiter page is hosted and refreshed, then
                     // set to true.
                     SendData.IsPass = false;
-                    MainFrm.taskSearch.PageNum = 19;
+                    MainFrm.Instance.PageNum = 19;
                     Limiter.Image = Resources.LimiterSelect;
                     Limiter.ForeColor = Color.White;
                     Page.Controls.Clear();
@@ -230,7 +230,7 @@ namespace WindowsTemplate.Page
                     limiterFrm.Dock = DockStyle.Fill;
                     Page.Controls.Add(limiterFrm);
                     limiterFrm.Show();
-                    MainFrm.taskSearch.RefreshPage();
+                    MainFrm.Instance.RefreshPage();
                     SendData.IsPass = true;
                     break;
             }
@@ -260,9 +260,9 @@ namespace WindowsTemplate.Page
                 case 0:
                     // A repeat click on the page already shown skips the clear and reload. IsPass
                     // still goes false and then true.
-                    if (MainFrm.taskSearch.PageNum != 11)
+                    if (MainFrm.Instance.PageNum != 11)
                     {
-                        MainFrm.taskSearch.PageNum = 11;
+                        MainFrm.Instance.PageNum = 11;
                         Page.Controls.Clear();
                         compFrm.TopLevel = false;
                         compFrm.MaximizeBox = false;
@@ -270,13 +270,13 @@ namespace WindowsTemplate.Page
                         compFrm.Dock = DockStyle.Fill;
                         Page.Controls.Add(compFrm);
                         compFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                     }
                     break;
                 case 1:
-                    if (MainFrm.taskSearch.PageNum != 24)
+                    if (MainFrm.Instance.PageNum != 24)
                     {
-                        MainFrm.taskSearch.PageNum = 24;
+                        MainFrm.Instance.PageNum = 24;
                         Page.Controls.Clear();
                         gateFrm.TopLevel = false;
                         gateFrm.MaximizeBox = false;
@@ -284,7 +284,7 @@ namespace WindowsTemplate.Page
                         gateFrm.Dock = DockStyle.Fill;
                         Page.Controls.Add(gateFrm);
                         gateFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                     }
                     break;
             }
@@ -301,12 +301,12 @@ namespace WindowsTemplate.Page
             SendData.IsPass = false;
             // Clears any selected filter, since the earlier selection belonged to the previous
             // channel.
-            PEQFrm.taskSearch.filterSelectedIdx = -1;
+            PEQFrm.Instance.filterSelectedIdx = -1;
 
             MyControl.Button.WRoundButton ctl = (MyControl.Button.WRoundButton)sender;
-            PEQFrm.taskSearch.Ch = (byte)ctl.TabIndex;
+            PEQFrm.Instance.Ch = (byte)ctl.TabIndex;
             // Input EQ page numbers 7 to 10 must not overlap 11 (comp) or 12 (mixer).
-            MainFrm.taskSearch.PageNum = 7 + ctl.TabIndex;
+            MainFrm.Instance.PageNum = 7 + ctl.TabIndex;
             INA.BgColor = Color.FromArgb(10, 17, 23);
             INA.BgColor2 = Color.FromArgb(10, 17, 23);
             INA.ForeColor = Color.FromArgb(65, 82, 92);
@@ -329,7 +329,7 @@ namespace WindowsTemplate.Page
             peqFrm.Dock = DockStyle.Fill;
             Page.Controls.Add(peqFrm);
             peqFrm.Show();
-            MainFrm.taskSearch.RefreshPage();
+            MainFrm.Instance.RefreshPage();
             SendData.IsPass = true;
         }
 
@@ -341,11 +341,11 @@ namespace WindowsTemplate.Page
         public void OUTEQ_Click(object sender, EventArgs e)
         {
             SendData.IsPass = false;
-            PEQFrm.taskSearch.filterSelectedIdx = -1;
+            PEQFrm.Instance.filterSelectedIdx = -1;
 
             MyControl.Button.WRoundButton ctl = (MyControl.Button.WRoundButton)sender;
-            PEQFrm.taskSearch.Ch = (byte)ctl.TabIndex;
-            MainFrm.taskSearch.PageNum = 15 + ctl.TabIndex;
+            PEQFrm.Instance.Ch = (byte)ctl.TabIndex;
+            MainFrm.Instance.PageNum = 15 + ctl.TabIndex;
             OUTA.BgColor = Color.FromArgb(10, 17, 23);
             OUTA.BgColor2 = Color.FromArgb(10, 17, 23);
             OUTA.ForeColor = Color.FromArgb(65, 82, 92);
@@ -368,7 +368,7 @@ namespace WindowsTemplate.Page
             peqFrm.Dock = DockStyle.Fill;
             Page.Controls.Add(peqFrm);
             peqFrm.Show();
-            MainFrm.taskSearch.RefreshPage();
+            MainFrm.Instance.RefreshPage();
             SendData.IsPass = true;
         }
 

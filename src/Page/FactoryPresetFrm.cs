@@ -12,7 +12,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public class FactoryPresetFrm : Form
     {
-        public static FactoryPresetFrm taskSearch;
+        public static FactoryPresetFrm Instance;
         /// <summary>
         /// The selected preset, 0 to 29.
         /// </summary>
@@ -31,7 +31,7 @@ namespace WindowsTemplate.Page
         public FactoryPresetFrm()
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
         }
 
         private void ModeBtn_Click(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public class FrameFrm : Form
     {
-        public static FrameFrm taskSearch;
+        public static FrameFrm Instance;
         /// <summary>
         /// Group names, sorted.
         /// </summary>
@@ -50,7 +50,7 @@ namespace WindowsTemplate.Page
         public FrameFrm()
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
             new MainFrm();
         }
 

@@ -236,15 +236,15 @@ namespace WindowsTemplate.Page
                     {
                         // The overview is rebuilt from scratch: group panels first, then every
                         // device. Each record must have at least 7 ';' fields.
-                        FrameFrm.taskSearch.flowLayoutPanel1.Controls.Clear();
+                        FrameFrm.Instance.flowLayoutPanel1.Controls.Clear();
                         for (int i = 0; i < FrameFrm.Net_Group.Count; i++)
                         {
-                            FrameFrm.taskSearch.AddGrouPanel(i, FrameFrm.Net_Group[i].ToString());
+                            FrameFrm.Instance.AddGrouPanel(i, FrameFrm.Net_Group[i].ToString());
                         }
                         for (int j = 0; j < FrameFrm.Device.Count; j++)
                         {
                             string[] Net = FrameFrm.Device[j].ToString().Split(';');
-                            FrameFrm.taskSearch.AddDevice(Net[1].Trim(), Net[4].Trim(), Net[5].Trim(), Net[6].Trim());
+                            FrameFrm.Instance.AddDevice(Net[1].Trim(), Net[4].Trim(), Net[5].Trim(), Net[6].Trim());
                         }
                     }));
                 }

@@ -10,7 +10,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public class InfoFrm : Form
     {
-        public static InfoFrm taskSearch;
+        public static InfoFrm Instance;
         /// <summary>
         /// The device's name.
         /// </summary>
@@ -22,7 +22,7 @@ namespace WindowsTemplate.Page
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace WindowsTemplate.Page
         /// Holds the most recently constructed instance, so other forms can reach this page through
         /// it.
         /// </summary>
-        public static InputSourceFrm taskSearch;
+        public static InputSourceFrm Instance;
         public WCheckbox[] AnalogArray;
         public WCheckbox[] DanteArray;
         public InputSourceFrm()
@@ -22,7 +22,7 @@ namespace WindowsTemplate.Page
             InitializeComponent();
 
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
             // Index order A to D matches the INSignal index and the channel argument that the
             // handlers pass to SendToCachePool.
             AnalogArray = new WCheckbox[] { Analog_ChA, Analog_ChB, Analog_ChC, Analog_ChD };
@@ -56,7 +56,7 @@ namespace WindowsTemplate.Page
                 // and B columns read "DANTE" again.
                 label7.Text = "DANTE";
                 label18.Text = "DANTE";
-                InfoFrm.taskSearch.InSourceTextDisp();
+                InfoFrm.Instance.InSourceTextDisp();
             }
         }
 
@@ -76,7 +76,7 @@ namespace WindowsTemplate.Page
 
                 label7.Text = "AES";
                 label18.Text = "AES";
-                InfoFrm.taskSearch.InSourceTextDisp();
+                InfoFrm.Instance.InSourceTextDisp();
             }
         }
 
@@ -90,9 +90,9 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[0].Data.ANALOG = 0;
 
-            // InfoFrm.taskSearch must already be set before any checkbox can change, or this call
+            // InfoFrm.Instance must already be set before any checkbox can change, or this call
             // fails.
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
 
             SendData.SendToCachePool(1, 0, 3, MainFrm.channeData.INSignal[0].Data);
         }
@@ -104,7 +104,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[1].Data.ANALOG = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 1, 3, MainFrm.channeData.INSignal[1].Data);
         }
 
@@ -115,7 +115,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[2].Data.ANALOG = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 2, 3, MainFrm.channeData.INSignal[2].Data);
         }
 
@@ -126,7 +126,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[3].Data.ANALOG = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 3, 3, MainFrm.channeData.INSignal[3].Data);
         }
 
@@ -137,7 +137,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[0].Data.DANTE = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 0, 3, MainFrm.channeData.INSignal[0].Data);
         }
 
@@ -148,7 +148,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[1].Data.DANTE = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 1, 3, MainFrm.channeData.INSignal[1].Data);
 
         }
@@ -160,7 +160,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[2].Data.DANTE = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 2, 3, MainFrm.channeData.INSignal[2].Data);
         }
 
@@ -171,7 +171,7 @@ namespace WindowsTemplate.Page
             else
                 MainFrm.channeData.INSignal[3].Data.DANTE = 0;
 
-            InfoFrm.taskSearch.InSourceTextDisp();
+            InfoFrm.Instance.InSourceTextDisp();
             SendData.SendToCachePool(1, 3, 3, MainFrm.channeData.INSignal[3].Data);
         }
     }

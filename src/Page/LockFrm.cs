@@ -45,30 +45,30 @@ namespace WindowsTemplate.Page
             if(!Flag)
             {
                 //停止连接状态检查
-                MainFrm.taskSearch.Heartbeat_Timer.Stop();
+                MainFrm.Instance.Heartbeat_Timer.Stop();
                 MainFrm.IsReconnectionTimes = 0;
                 MainFrm.IsRecon = false;                
-                FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：Null";
+                FrameFrm.Instance.CurrentConnection.Text = "Current Connection：Null";
 
                 //断开连接                
                 if (MainFrm.ClientSocket != null)//网口链接
                 {
-                    FrameFrm.taskSearch.Page.Controls.Clear();
+                    FrameFrm.Instance.Page.Controls.Clear();
                     MainFrm.ClientSocket.Close();
                     MainFrm.ClientSocket = null;
                     MainFrm.threadRecData.Abort();                    
 
                     // The label is found by name among its parent's controls and shown as offline.
                     // The reference is cleared afterwards.
-                    foreach (Object item in FrameFrm.taskSearch.state.Parent.Controls)
+                    foreach (Object item in FrameFrm.Instance.state.Parent.Controls)
                     {
-                        if (item is Label && (item as Label).Name == FrameFrm.taskSearch.state.Name)
+                        if (item is Label && (item as Label).Name == FrameFrm.Instance.state.Name)
                         {
-                            FrameFrm.taskSearch.state = (Label)item;
-                            FrameFrm.taskSearch.state.Image = Resources.unline;
+                            FrameFrm.Instance.state = (Label)item;
+                            FrameFrm.Instance.state.Image = Resources.unline;
                         }
                     }
-                    FrameFrm.taskSearch.state = null;
+                    FrameFrm.Instance.state = null;
                     
                 }
                 else if(MainFrm.hid.Opened)
@@ -76,7 +76,7 @@ namespace WindowsTemplate.Page
                     // Otherwise, if no socket exists but the HID device is open, that device is
                     // closed.
                     MainFrm.hid.CloseDevice(MainFrm.hidPtr);
-                    FrameFrm.taskSearch.connectToolStripMenuItem.Text = "Connect";
+                    FrameFrm.Instance.connectToolStripMenuItem.Text = "Connect";
                 }
             }           
         }

@@ -12,13 +12,13 @@ namespace WindowsTemplate.Page
 {
     /// <summary>
     /// The device page: holds the connection and the device's settings, and hosts the device's
-    /// pages behind its menu. Each page is created once, so its static taskSearch is set before
+    /// pages behind its menu. Each page is created once, so its static Instance is set before
     /// any handler reaches it. A UserControl, not a Form: under Mono a form added to a parent
     /// again has all its windows made anew, and a lost connection takes it out of FrameFrm's Page.
     /// </summary>
     public class MainFrm : UserControl
     {
-        public static MainFrm taskSearch;
+        public static MainFrm Instance;
         public static ChannelData channeData = NewChannelData();
         public static Socket ClientSocket;
         public static Thread threadRecData;
@@ -54,14 +54,14 @@ namespace WindowsTemplate.Page
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.FromArgb(10, 17, 23);
-            taskSearch = this;
+            Instance = this;
             AddPage("Info", new InfoFrm(), 0);
             AddPage("Input Source", new InputSourceFrm(), 1);
             AddPage("Amp Mode", new AmpModeFrm(), 2);
             AddPage("Sensitivity", new AmpSensitivityFrm(), 3);
             AddPage("Output Mode", new OutputSourceFrm(), 4);
-            AddPage("DSP", new DspSetFrm(), 5, () => DspSetFrm.taskSearch.Button_Click(DspSetFrm.taskSearch.InDelay, null));
-            AddPage("System", new SystemSetFrm(), 20, () => SystemSetFrm.taskSearch.Button_Click(SystemSetFrm.taskSearch.Parallel, null));
+            AddPage("DSP", new DspSetFrm(), 5, () => DspSetFrm.Instance.Button_Click(DspSetFrm.Instance.InDelay, null));
+            AddPage("System", new SystemSetFrm(), 20, () => SystemSetFrm.Instance.Button_Click(SystemSetFrm.Instance.Parallel, null));
         }
 
         /// <summary>
@@ -135,34 +135,34 @@ namespace WindowsTemplate.Page
                 switch (PageNum)
                 {
                     case 0:
-                        InfoFrm.taskSearch.InSourceTextDisp();
+                        InfoFrm.Instance.InSourceTextDisp();
                         break;
                     case 1:
-                        (channeData.InSignalType == 0 ? InputSourceFrm.taskSearch.Dante : InputSourceFrm.taskSearch.Aes).Checked = true;
+                        (channeData.InSignalType == 0 ? InputSourceFrm.Instance.Dante : InputSourceFrm.Instance.Aes).Checked = true;
                         for (int i = 0; i < 4; i++)
                         {
-                            InputSourceFrm.taskSearch.AnalogArray[i].Checked = channeData.INSignal[i].Data.ANALOG == 1;
-                            InputSourceFrm.taskSearch.DanteArray[i].Checked = channeData.INSignal[i].Data.DANTE == 1;
+                            InputSourceFrm.Instance.AnalogArray[i].Checked = channeData.INSignal[i].Data.ANALOG == 1;
+                            InputSourceFrm.Instance.DanteArray[i].Checked = channeData.INSignal[i].Data.DANTE == 1;
                         }
                         break;
                     case 2:
-                        AmpModeFrm.taskSearch.WRadioButton_ChannelAB[channeData.AmpMode.Data.Mode_AB].Checked = true;
-                        AmpModeFrm.taskSearch.WRadioButton_ChannelCD[channeData.AmpMode.Data.Mode_CD].Checked = true;
+                        AmpModeFrm.Instance.WRadioButton_ChannelAB[channeData.AmpMode.Data.Mode_AB].Checked = true;
+                        AmpModeFrm.Instance.WRadioButton_ChannelCD[channeData.AmpMode.Data.Mode_CD].Checked = true;
                         break;
                     case 3:
-                        AmpSensitivityFrm.taskSearch.WRadioButton_ChannelAB[channeData.AmpSensitivity.Data.Sensitivity_AB].Checked = true;
-                        AmpSensitivityFrm.taskSearch.WRadioButton_ChannelCD[channeData.AmpSensitivity.Data.Sensitivity_CD].Checked = true;
+                        AmpSensitivityFrm.Instance.WRadioButton_ChannelAB[channeData.AmpSensitivity.Data.Sensitivity_AB].Checked = true;
+                        AmpSensitivityFrm.Instance.WRadioButton_ChannelCD[channeData.AmpSensitivity.Data.Sensitivity_CD].Checked = true;
                         break;
                     case 4:
-                        OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTAB[channeData.AmpOutMode.Data.OutModeAB].Checked = true;
-                        OutputSourceFrm.taskSearch.WRadioButton_ChannelOUTCD[channeData.AmpOutMode.Data.OutModeCD].Checked = true;
+                        OutputSourceFrm.Instance.WRadioButton_ChannelOUTAB[channeData.AmpOutMode.Data.OutModeAB].Checked = true;
+                        OutputSourceFrm.Instance.WRadioButton_ChannelOUTCD[channeData.AmpOutMode.Data.OutModeCD].Checked = true;
                         break;
                     case 6:
                     case 14:
                         // Input or output delay, as DelayFrm.IO says; the handler writes the boxes.
                         for (int i = 0; i < 4; i++)
                         {
-                            DelayFrm d = DelayFrm.taskSearch;
+                            DelayFrm d = DelayFrm.Instance;
                             uint delay = (d.IO == 1 ? channeData.INCommon : channeData.OUTCommon)[i].Data.Delay;
                             d.trackBar[i].Value = (int)Math.Min(delay, (uint)d.trackBar[i].Maximum);
                             d.TrackBar_ValueChanged(d.trackBar[i], null);
@@ -177,13 +177,13 @@ namespace WindowsTemplate.Page
                     case 17:
                     case 18:
                         // Input or output PEQ of channel A..D, as PEQFrm.IO and Ch say.
-                        PEQFrm.taskSearch.ChannelDisp();
+                        PEQFrm.Instance.ChannelDisp();
                         break;
                     case 11:
                         for (int i = 0; i < 4; i++)
                         {
                             ChannelData.limite l = channeData.INLimite[i].Data;
-                            Dsp.CompFrm c = Dsp.CompFrm.taskSearch;
+                            Dsp.CompFrm c = Dsp.CompFrm.Instance;
                             c.Switch[i].Checked = l.Switch == 1;
                             c.Threshold[i].Text = (l.Threshold - 80).ToString();
                             c.Ratio[i].Text = (l.Rate + 1).ToString();
@@ -193,16 +193,16 @@ namespace WindowsTemplate.Page
                         }
                         break;
                     case 12:
-                        Dsp.MixMtxFrm.taskSearch.RoutDisp();
+                        Dsp.MixMtxFrm.Instance.RoutDisp();
                         break;
                     case 13:
-                        Dsp.GainFrm.taskSearch.GainDisp();
+                        Dsp.GainFrm.Instance.GainDisp();
                         break;
                     case 19:
                         for (int i = 0; i < 4; i++)
                         {
                             ChannelData.limite l = channeData.OUTLimite[i].Data;
-                            Dsp.LimiterFrm c = Dsp.LimiterFrm.taskSearch;
+                            Dsp.LimiterFrm c = Dsp.LimiterFrm.Instance;
                             c.Switch[i].Checked = l.Switch == 1;
                             c.Threshold[i].Text = (l.Threshold - 80).ToString();
                             c.Ratio[i].Text = (l.Rate + 1).ToString();
@@ -214,7 +214,7 @@ namespace WindowsTemplate.Page
                         for (int i = 0; i < 4; i++)
                         {
                             ChannelData.noise n = channeData.NoiseGate[i].Data;
-                            Dsp.GateFrm g = Dsp.GateFrm.taskSearch;
+                            Dsp.GateFrm g = Dsp.GateFrm.Instance;
                             g.Switch[i].Checked = n.Switch == 1;
                             g.Threshold[i].Text = (n.Threshold - 120).ToString();
                             g.Attack[i].Text = (n.Attack + 1).ToString();
@@ -228,22 +228,22 @@ namespace WindowsTemplate.Page
                         // Parallel and Update show nothing of the device's settings.
                         break;
                     case 21:
-                        NetWorkSetFrm.taskSearch.ShowIP();
+                        NetWorkSetFrm.Instance.ShowIP();
                         break;
                     case 22:
                         for (int i = 0; i < 30; i++)
-                            FactoryPresetFrm.taskSearch.ModeBtn[i].Text = channeData.ModeName[i];
-                        FactoryPresetFrm.taskSearch.CurrentModeName.Text = "Current working mode：" + channeData.ModeName[channeData.CurrentMode];
-                        FactoryPresetFrm.taskSearch.BootModeName.Text = "Boot working mode：" + channeData.ModeName[channeData.BootMode];
+                            FactoryPresetFrm.Instance.ModeBtn[i].Text = channeData.ModeName[i];
+                        FactoryPresetFrm.Instance.CurrentModeName.Text = "Current working mode：" + channeData.ModeName[channeData.CurrentMode];
+                        FactoryPresetFrm.Instance.BootModeName.Text = "Boot working mode：" + channeData.ModeName[channeData.BootMode];
                         break;
                     case 23:
-                        SignalGeneratorFrm.taskSearch.SignalSwitch.Checked = channeData.Signal.Data.Switch != 0;
-                        SignalGeneratorFrm.taskSearch.Level.Value = channeData.Signal.Data.Level;
-                        SignalGeneratorFrm.taskSearch.SignalType.SelectedIndex = channeData.Signal.Data.Type;
+                        SignalGeneratorFrm.Instance.SignalSwitch.Checked = channeData.Signal.Data.Switch != 0;
+                        SignalGeneratorFrm.Instance.Level.Value = channeData.Signal.Data.Level;
+                        SignalGeneratorFrm.Instance.SignalType.SelectedIndex = channeData.Signal.Data.Type;
                         break;
                     case 26:
-                        PasswordFrm.taskSearch.BootSwitch.Checked = channeData.BootSwitch != 0;
-                        PasswordFrm.taskSearch.BootTiers.Text = channeData.BootTiers.ToString();
+                        PasswordFrm.Instance.BootSwitch.Checked = channeData.BootSwitch != 0;
+                        PasswordFrm.Instance.BootTiers.Text = channeData.BootTiers.ToString();
                         break;
                 }
             }
@@ -321,13 +321,13 @@ namespace WindowsTemplate.Page
         /// </summary>
         public static void ShowDevice(string name)
         {
-            if (!FrameFrm.taskSearch.Page.Controls.Contains(taskSearch))
-                FrameFrm.taskSearch.Page.Controls.Add(taskSearch);
-            FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：" + name;
-            if (taskSearch.selected == null)
-                taskSearch.openers[0](null, null);
-            taskSearch.RefreshAll();
-            taskSearch.Heartbeat_Timer.Start();
+            if (!FrameFrm.Instance.Page.Controls.Contains(Instance))
+                FrameFrm.Instance.Page.Controls.Add(Instance);
+            FrameFrm.Instance.CurrentConnection.Text = "Current Connection：" + name;
+            if (Instance.selected == null)
+                Instance.openers[0](null, null);
+            Instance.RefreshAll();
+            Instance.Heartbeat_Timer.Start();
             CheckLock();
         }
 
@@ -347,7 +347,7 @@ namespace WindowsTemplate.Page
         public void RefreshAll()
         {
             // The name shows only as loaded: a rename writes label33 itself.
-            InfoFrm.taskSearch.label33.Text = DeviceName;
+            InfoFrm.Instance.label33.Text = DeviceName;
             int page = PageNum;
             PageNum = 0;
             RefreshPage();
@@ -361,8 +361,8 @@ namespace WindowsTemplate.Page
         {
             IsRecon = false;
             IsReconnectionTimes = 0;
-            if (taskSearch != null)
-                taskSearch.Heartbeat_Timer.Stop();
+            if (Instance != null)
+                Instance.Heartbeat_Timer.Stop();
             if (ClientSocket != null)
             {
                 ClientSocket.Close();
@@ -371,7 +371,7 @@ namespace WindowsTemplate.Page
             if (hid.Opened)
             {
                 hid.CloseDevice(hidPtr);
-                FrameFrm.taskSearch.connectToolStripMenuItem.Text = "Connect";
+                FrameFrm.Instance.connectToolStripMenuItem.Text = "Connect";
             }
         }
 
@@ -463,8 +463,8 @@ namespace WindowsTemplate.Page
                 case SendData.FrameReadAll:
                     loaded.Set();
                     // Posted to the main window, whose windows are never made anew.
-                    if (taskSearch != null && taskSearch.IsHandleCreated)
-                        FrameFrm.taskSearch.BeginInvoke((MethodInvoker)taskSearch.RefreshAll);
+                    if (Instance != null && Instance.IsHandleCreated)
+                        FrameFrm.Instance.BeginInvoke((MethodInvoker)Instance.RefreshAll);
                     break;
             }
         }
@@ -558,12 +558,12 @@ namespace WindowsTemplate.Page
                 return;
             }
             Disconnect();
-            FrameFrm.taskSearch.Page.Controls.Clear();
-            FrameFrm.taskSearch.CurrentConnection.Text = "Current Connection：Null";
-            FrameFrm.taskSearch.connectToolStripMenuItem.Text = "Connect";
-            if (FrameFrm.taskSearch.state != null)
-                FrameFrm.taskSearch.state.Image = Resources.unline;
-            FrameFrm.taskSearch.state = null;
+            FrameFrm.Instance.Page.Controls.Clear();
+            FrameFrm.Instance.CurrentConnection.Text = "Current Connection：Null";
+            FrameFrm.Instance.connectToolStripMenuItem.Text = "Connect";
+            if (FrameFrm.Instance.state != null)
+                FrameFrm.Instance.state.Image = Resources.unline;
+            FrameFrm.Instance.state = null;
         }
 
         private void InitializeComponent()

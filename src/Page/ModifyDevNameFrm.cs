@@ -51,8 +51,8 @@ namespace WindowsTemplate.Page
                 this.Invoke(
                     new EventHandler(delegate
                     {
-                        if (FrameFrm.taskSearch.state != null && FrameFrm.taskSearch.state.Name == "state" + addr)
-                            InfoFrm.taskSearch.label33.Text = Mode_Name.ToString();
+                        if (FrameFrm.Instance.state != null && FrameFrm.Instance.state.Name == "state" + addr)
+                            InfoFrm.Instance.label33.Text = Mode_Name.ToString();
                     }));
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)

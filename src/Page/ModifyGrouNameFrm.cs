@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page
     public class ModifyGrouNameFrm : Form
     {      
         /// <summary>
-        /// Index into FrameFrm.taskSearch.GrouName. The old name is read from there, not from the
+        /// Index into FrameFrm.Instance.GrouName. The old name is read from there, not from the
         /// constructor text.
         /// </summary>
         int idx;
@@ -42,7 +42,7 @@ namespace WindowsTemplate.Page
         {
             string TipsMsg = "Exceeded the maximum name length limit";
             string Mode_Name = GrouName.Text.ToString();            
-            if (Mode_Name != FrameFrm.taskSearch.GrouName[idx].Text)
+            if (Mode_Name != FrameFrm.Instance.GrouName[idx].Text)
             {
                 byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
@@ -55,7 +55,7 @@ namespace WindowsTemplate.Page
                         string[] fields = FrameFrm.Device[devIndex].ToString().Split(new Char[] { ';' });
                         string ip = fields[1];
                         // Matches the group field (the sixth) whole.
-                        if (fields[5].Trim() == FrameFrm.taskSearch.GrouName[idx].Text)
+                        if (fields[5].Trim() == FrameFrm.Instance.GrouName[idx].Text)
                         {
                             // One thread and one connection per matching device. ip is declared
                             // inside the loop, so each thread captures its own address.

@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
         /// Holds the most recently constructed instance, so other code can reach the page's public
         /// fields without a reference.
         /// </summary>
-        public static  NetWorkSetFrm taskSearch;
+        public static  NetWorkSetFrm Instance;
         /// <summary>
         /// 0 means automatic and 1 means manual. It starts at 0, matching Auto being checked in the
         /// designer. The handler is attached after Checked is set there, so it does not run at
@@ -66,7 +66,7 @@ namespace WindowsTemplate.Page
         public NetWorkSetFrm()
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
         }
         
         /// <summary>

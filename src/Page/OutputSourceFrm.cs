@@ -6,7 +6,7 @@ namespace WindowsTemplate.Page
 {
     public partial class OutputSourceFrm : System.Windows.Forms.Form
     {
-        public static OutputSourceFrm taskSearch;
+        public static OutputSourceFrm Instance;
         public Label[] BtSwchit;
         public MyControl.RadioButton.WRadioButton[] WRadioButton_ChannelOUTAB;
         public MyControl.RadioButton.WRadioButton[] WRadioButton_ChannelOUTCD;
@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             this.BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
             // Order must follow TabIndex: element n is the button whose TabIndex is n, because the
             // stored mode is used as the index to restore a refused choice.
             WRadioButton_ChannelOUTAB = new MyControl.RadioButton.WRadioButton[] 

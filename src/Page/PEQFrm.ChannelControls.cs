@@ -340,35 +340,35 @@ namespace WindowsTemplate.Page
                 {
                     // A stored gain of 120 is 0 dB (the gain is stored in tenths of a dB offset by
                     // 120), which is why GetY_byGain receives Gain - 120.
-                    MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Gain = 120;
-                    MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Freq = mInitEQFreq[i];
-                    MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Q = 42;
-                    MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Type = 0;
-                    MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].ByPass = 0;
+                    MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Gain = 120;
+                    MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Freq = mInitEQFreq[i];
+                    MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Q = 42;
+                    MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Type = 0;
+                    MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].ByPass = 0;
 
-                    filters[i].param.F = MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Freq;
+                    filters[i].param.F = MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Freq;
                     // Device Q and display QS are mirrored around 295. For example, the default Q
                     // of 42 gives QS 253. The Q editor uses the same mapping.
-                    filters[i].param.QS = 295 - MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Q;
-                    filters[i].param.FT = MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Type;
+                    filters[i].param.QS = 295 - MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Q;
+                    filters[i].param.FT = MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Type;
 
-                    tempx = GetX_byFreq(MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Freq);
-                    tempy = GetY_byGain(MainFrm.channeData.INEQ[PEQFrm.taskSearch.Ch].Data[i].Gain - 120);
+                    tempx = GetX_byFreq(MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Freq);
+                    tempy = GetY_byGain(MainFrm.channeData.INEQ[PEQFrm.Instance.Ch].Data[i].Gain - 120);
                 }
                 else
                 {
-                    MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Gain = 120;
-                    MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Freq = mInitEQFreq[i];
-                    MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Q = 42;
-                    MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Type = 0;
-                    MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].ByPass = 0;
+                    MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Gain = 120;
+                    MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Freq = mInitEQFreq[i];
+                    MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Q = 42;
+                    MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Type = 0;
+                    MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].ByPass = 0;
 
-                    filters[i].param.F = MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Freq;
-                    filters[i].param.QS = 295 - MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Q;
-                    filters[i].param.FT = MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Type;
+                    filters[i].param.F = MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Freq;
+                    filters[i].param.QS = 295 - MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Q;
+                    filters[i].param.FT = MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Type;
 
-                    tempx = GetX_byFreq(MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Freq);
-                    tempy = GetY_byGain(MainFrm.channeData.OUTEQ[PEQFrm.taskSearch.Ch].Data[i].Gain - 120);
+                    tempx = GetX_byFreq(MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Freq);
+                    tempy = GetY_byGain(MainFrm.channeData.OUTEQ[PEQFrm.Instance.Ch].Data[i].Gain - 120);
                 }
                 filters[i].param.G = 0;
                 filters[i].SetArea(this.Curve, tempx, tempy);
@@ -491,7 +491,7 @@ namespace WindowsTemplate.Page
                     Thread.Sleep(50);
                 }
                 // Refreshing the page makes the controls show the pasted values.
-                MainFrm.taskSearch.RefreshPage();
+                MainFrm.Instance.RefreshPage();
             }
             else
             {
@@ -516,7 +516,7 @@ namespace WindowsTemplate.Page
                     
                     Thread.Sleep(50);
                 }
-                MainFrm.taskSearch.RefreshPage();
+                MainFrm.Instance.RefreshPage();
             }
         }
 

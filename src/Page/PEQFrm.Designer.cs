@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public partial class PEQFrm
     {
-        public static PEQFrm taskSearch;
+        public static PEQFrm Instance;
         /// <summary>
         /// 1 input, 2 output (the block type sent).
         /// </summary>

@@ -789,31 +789,31 @@ namespace WindowsTemplate.Page
             {
                 // Page numbers 7..10 are the input channels A..D and 15..18 the output channels
                 // A..D; other pages do nothing here.
-                switch (MainFrm.taskSearch.PageNum)
+                switch (MainFrm.Instance.PageNum)
                 {
                     case 7:
-                        DspSetFrm.taskSearch.INEQ_Click(DspSetFrm.taskSearch.INA, null);
+                        DspSetFrm.Instance.INEQ_Click(DspSetFrm.Instance.INA, null);
                         break;
                     case 8:
-                        DspSetFrm.taskSearch.INEQ_Click(DspSetFrm.taskSearch.INB, null);
+                        DspSetFrm.Instance.INEQ_Click(DspSetFrm.Instance.INB, null);
                         break;
                     case 9:
-                        DspSetFrm.taskSearch.INEQ_Click(DspSetFrm.taskSearch.INC, null);
+                        DspSetFrm.Instance.INEQ_Click(DspSetFrm.Instance.INC, null);
                         break;
                     case 10:
-                        DspSetFrm.taskSearch.INEQ_Click(DspSetFrm.taskSearch.IND, null);
+                        DspSetFrm.Instance.INEQ_Click(DspSetFrm.Instance.IND, null);
                         break;
                     case 15:
-                        DspSetFrm.taskSearch.OUTEQ_Click(DspSetFrm.taskSearch.OUTA, null);
+                        DspSetFrm.Instance.OUTEQ_Click(DspSetFrm.Instance.OUTA, null);
                         break;
                     case 16:
-                        DspSetFrm.taskSearch.OUTEQ_Click(DspSetFrm.taskSearch.OUTB, null);
+                        DspSetFrm.Instance.OUTEQ_Click(DspSetFrm.Instance.OUTB, null);
                         break;
                     case 17:
-                        DspSetFrm.taskSearch.OUTEQ_Click(DspSetFrm.taskSearch.OUTC, null);
+                        DspSetFrm.Instance.OUTEQ_Click(DspSetFrm.Instance.OUTC, null);
                         break;
                     case 18:
-                        DspSetFrm.taskSearch.OUTEQ_Click(DspSetFrm.taskSearch.OUTD, null);
+                        DspSetFrm.Instance.OUTEQ_Click(DspSetFrm.Instance.OUTD, null);
                         break;
                 }
             }

@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
             InitialLogNum();
             Initial_Filters();
         }

@@ -13,7 +13,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public class PasswordFrm : Form
     {
-        public static PasswordFrm taskSearch;
+        public static PasswordFrm Instance;
         public TextBox NewPassword;
         public WSwitch BootSwitch;
         public TextBox BootTiers;
@@ -23,7 +23,7 @@ namespace WindowsTemplate.Page
         public PasswordFrm()
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
         }
 
         private void Modify_Click(object sender, EventArgs e)

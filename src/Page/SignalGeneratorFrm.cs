@@ -13,7 +13,7 @@ namespace WindowsTemplate.Page
     /// </summary>
     public class SignalGeneratorFrm : Form
     {
-        public static SignalGeneratorFrm taskSearch;
+        public static SignalGeneratorFrm Instance;
         public WSwitch SignalSwitch;
         public WTrackBar Level;
         public Label LevelValue;
@@ -22,7 +22,7 @@ namespace WindowsTemplate.Page
         public SignalGeneratorFrm()
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
         }
 
         private void SignalSwitch_CheckedChanged(object sender, EventArgs e)

@@ -14,7 +14,7 @@ namespace WindowsTemplate.Page
         /// <summary>
         /// 将界面传入
         /// </summary>
-        public static SystemSetFrm taskSearch;
+        public static SystemSetFrm Instance;
         //parall界面
         ParallelSetFrm parallelSetFrm = new ParallelSetFrm();
         //NetWork界面
@@ -43,7 +43,7 @@ namespace WindowsTemplate.Page
             this.BackColor = Color.Transparent;
             // Publishes the most recently constructed instance statically so other forms can reach
             // it; a second instance replaces the first here.
-            taskSearch = this;
+            Instance = this;
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace WindowsTemplate.Page
                     {
                         // Page numbers run 20, 21, 22, 23, then 25, 26 for tabs 0–5; there is no
                         // 24 here, so a new tab must not assume consecutive numbering.
-                        MainFrm.taskSearch.PageNum = 20;
+                        MainFrm.Instance.PageNum = 20;
                         Parallel.Image = Properties.Resources.AboveSelect;
                         Parallel.ForeColor = Color.White;
                         // Clearing removes the previous page from the panel without disposing it;
@@ -96,12 +96,12 @@ namespace WindowsTemplate.Page
                         parallelSetFrm.Show();
                         // Called after the new page is in place, so the main window refreshes
                         // against the updated PageNum and content.
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 case 1:
                     {
-                        MainFrm.taskSearch.PageNum = 21;
+                        MainFrm.Instance.PageNum = 21;
                         NetWork.Image = Properties.Resources.MiddleSelect;
                         NetWork.ForeColor = Color.White;
                         this.Page.Controls.Clear();
@@ -111,12 +111,12 @@ namespace WindowsTemplate.Page
                         netWorkSetFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(netWorkSetFrm);
                         netWorkSetFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 case 2:
                     {
-                        MainFrm.taskSearch.PageNum = 22;
+                        MainFrm.Instance.PageNum = 22;
                         Factory.Image = Properties.Resources.MiddleSelect;
                         Factory.ForeColor = Color.White;
                         this.Page.Controls.Clear();
@@ -126,12 +126,12 @@ namespace WindowsTemplate.Page
                         factoryPresetFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(factoryPresetFrm);
                         factoryPresetFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 case 3:
                     {
-                        MainFrm.taskSearch.PageNum = 23;
+                        MainFrm.Instance.PageNum = 23;
                         Signal.Image = Properties.Resources.MiddleSelect;
                         Signal.ForeColor = Color.White;
                         this.Page.Controls.Clear();
@@ -141,13 +141,13 @@ namespace WindowsTemplate.Page
                         signalGeneratorFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(signalGeneratorFrm);
                         signalGeneratorFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 case 4:
                     {
                         // Tab 4 maps to 25, skipping 24.
-                        MainFrm.taskSearch.PageNum = 25;
+                        MainFrm.Instance.PageNum = 25;
                         Update.Image = Properties.Resources.MiddleSelect;
                         Update.ForeColor = Color.White;
                         this.Page.Controls.Clear();
@@ -163,12 +163,12 @@ namespace WindowsTemplate.Page
                             updateInit = true;
                             updateFrm.Init();
                         }
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 case 5:
                     {
-                        MainFrm.taskSearch.PageNum = 26;
+                        MainFrm.Instance.PageNum = 26;
                         Password.Image = Properties.Resources.BelowSelect;
                         Password.ForeColor = Color.White;
                         this.Page.Controls.Clear();
@@ -178,7 +178,7 @@ namespace WindowsTemplate.Page
                         passwordFrm.Dock = DockStyle.Fill;
                         this.Page.Controls.Add(passwordFrm);
                         passwordFrm.Show();
-                        MainFrm.taskSearch.RefreshPage();
+                        MainFrm.Instance.RefreshPage();
                         break;
                     }
                 default:

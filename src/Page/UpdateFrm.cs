@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page
     public partial class UpdateFrm : Form
     {
 
-        public static UpdateFrm taskSearch = null;
+        public static UpdateFrm Instance = null;
         public static Hid hid = new Hid();
         public IntPtr hidPtr = new IntPtr();
 
@@ -70,7 +70,7 @@ namespace WindowsTemplate.Page
 
         {
             InitializeComponent();
-            taskSearch = this;
+            Instance = this;
 
         }
         public void Init()
@@ -801,7 +801,7 @@ namespace WindowsTemplate.Page
             if (MainFrm.hid.Opened)
             {
                 MainFrm.hid.CloseDevice(MainFrm.hidPtr);
-                FrameFrm.taskSearch.connectToolStripMenuItem.Text = "Connect";
+                FrameFrm.Instance.connectToolStripMenuItem.Text = "Connect";
             }
             // A second click while connected only disconnects; it does not start another download.
             if (hid.Opened)

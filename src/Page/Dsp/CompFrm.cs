@@ -13,7 +13,7 @@ namespace WindowsTemplate.Page.Dsp
     /// </summary>
     public partial class CompFrm : Form
     {
-        public static CompFrm taskSearch;
+        public static CompFrm Instance;
         public TextBox[] Threshold;
         public TextBox[] Ratio;
         public TextBox[] Attack;
@@ -40,7 +40,7 @@ namespace WindowsTemplate.Page.Dsp
             BackColor = Color.Transparent;
             // Holds the most recently built instance, so other code reaches whichever page was
             // created last.
-            taskSearch = this;
+            Instance = this;
             InitControl();
         }
 

@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page.Dsp
     /// </summary>
     public class GainFrm : Form
     {
-        public static GainFrm taskSearch;
+        public static GainFrm Instance;
         /// <summary>
         /// The strips of input B, output B, input D and output D, which AmpModeFrm enables only in
         /// stereo.
@@ -35,7 +35,7 @@ namespace WindowsTemplate.Page.Dsp
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
         }
 
         private static ChannelData._common Common(int k)

@@ -15,7 +15,7 @@ namespace WindowsTemplate.Page.Dsp
 {
     public class GateFrm : System.Windows.Forms.Form
     {
-        public static GateFrm taskSearch;
+        public static GateFrm Instance;
         public TextBox[] Threshold;
         public TextBox[] Attack;
         public TextBox[] Release;
@@ -36,7 +36,7 @@ namespace WindowsTemplate.Page.Dsp
             this.BackColor = Color.Transparent;
             // Keeps the most recent instance in a static field so other code can reach this page;
             // a second instance replaces the first.
-            taskSearch = this;
+            Instance = this;
             InitControl();
         }
 

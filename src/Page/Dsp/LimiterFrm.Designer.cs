@@ -10,7 +10,7 @@ namespace WindowsTemplate.Page.Dsp
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        public static LimiterFrm taskSearch;
+        public static LimiterFrm Instance;
         public System.Windows.Forms.TextBox[] Threshold;
         public System.Windows.Forms.TextBox[] Ratio;
         public System.Windows.Forms.TextBox[] Attack;
@@ -23,7 +23,7 @@ namespace WindowsTemplate.Page.Dsp
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = System.Drawing.Color.Transparent;
-            taskSearch = this;
+            Instance = this;
             InitControl();
             pictureBox1.Image = imageList1.Images[0];
             pictureBox18.Image = imageList1.Images[0];

@@ -13,7 +13,7 @@ namespace WindowsTemplate.Page.Dsp
     /// </summary>
     public class MixMtxFrm : Form
     {
-        public static MixMtxFrm taskSearch;
+        public static MixMtxFrm Instance;
         /// <summary>
         /// Started by AmpModeFrm after an amp-mode change; its tick shows the matrix again.
         /// </summary>
@@ -28,7 +28,7 @@ namespace WindowsTemplate.Page.Dsp
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             InitializeComponent();
             BackColor = Color.Transparent;
-            taskSearch = this;
+            Instance = this;
         }
 
         /// <summary>
