@@ -70,14 +70,14 @@ namespace WindowsTemplate.Page
         private bool isDown = true;
         public void TrackBar_ValueChanged(object sender, EventArgs e)
         {
-            MyControl.TrackBar.WTrackBar temperatureHScroll = (MyControl.TrackBar.WTrackBar)sender;
+            MyControl.TrackBar.WTrackBar bar = (MyControl.TrackBar.WTrackBar)sender;
             try
             {
                 // The slider value is in tenths of a millisecond, so 0–1000 means 0.0–100.0 ms.
                 // Distance uses 340 m/s: a value of 250 gives 25.0 ms and 8.50 m.
-                Ms[temperatureHScroll.TabIndex].Text = (temperatureHScroll.Value / 10.0f).ToString("0.0");
+                Ms[bar.TabIndex].Text = (bar.Value / 10.0f).ToString("0.0");
                 //                                         时间--------->声程
-                M[temperatureHScroll.TabIndex].Text = Math.Round(temperatureHScroll.Value / 10000.0f * 340, 3).ToString("0.00");
+                M[bar.TabIndex].Text = Math.Round(bar.Value / 10000.0f * 340, 3).ToString("0.00");
 
                 // When IO is 1 the input channel is written; any other value writes the output
                 // channel.
@@ -85,15 +85,15 @@ namespace WindowsTemplate.Page
                 {
                     // The Delay field is stored before the send so the queued data carries the new
                     // value.
-                    MainFrm.channeData.INCommon[temperatureHScroll.TabIndex].Data.Delay = (uint)temperatureHScroll.Value;
+                    MainFrm.channeData.INCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
                     if (isDown)
-                        SendData.SendToCachePool(IO, (byte)temperatureHScroll.TabIndex, 0, MainFrm.channeData.INCommon[temperatureHScroll.TabIndex].Data);
+                        SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.INCommon[bar.TabIndex].Data);
                 }
                 else
                 {
-                    MainFrm.channeData.OUTCommon[temperatureHScroll.TabIndex].Data.Delay = (uint)temperatureHScroll.Value;
+                    MainFrm.channeData.OUTCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
                     if (isDown)
-                        SendData.SendToCachePool(IO, (byte)temperatureHScroll.TabIndex, 0, MainFrm.channeData.OUTCommon[temperatureHScroll.TabIndex].Data);
+                        SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.OUTCommon[bar.TabIndex].Data);
                 }
             }
             catch (Exception)
@@ -102,24 +102,24 @@ namespace WindowsTemplate.Page
         }
         private void TrackBar_MouseUp(object sender, MouseEventArgs e)
         {
-            MyControl.TrackBar.WTrackBar temperatureHScroll = (MyControl.TrackBar.WTrackBar)sender;
+            MyControl.TrackBar.WTrackBar bar = (MyControl.TrackBar.WTrackBar)sender;
             isDown = true;
             try
             {
                 if (IO == 1)
                 {
-                    MainFrm.channeData.INCommon[temperatureHScroll.TabIndex].Data.Delay = (uint)temperatureHScroll.Value;
-                    SendData.SendToCachePool(IO, (byte)temperatureHScroll.TabIndex, 0, MainFrm.channeData.INCommon[temperatureHScroll.TabIndex].Data);
+                    MainFrm.channeData.INCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
+                    SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.INCommon[bar.TabIndex].Data);
                 }
                 else
                 {
-                    MainFrm.channeData.OUTCommon[temperatureHScroll.TabIndex].Data.Delay = (uint)temperatureHScroll.Value;
-                    SendData.SendToCachePool(IO, (byte)temperatureHScroll.TabIndex, 0, MainFrm.channeData.OUTCommon[temperatureHScroll.TabIndex].Data);
+                    MainFrm.channeData.OUTCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
+                    SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.OUTCommon[bar.TabIndex].Data);
                 }
             }
             catch (Exception)
             {
-                TrackBar_ValueChanged(trackBar[temperatureHScroll.TabIndex], null);
+                TrackBar_ValueChanged(trackBar[bar.TabIndex], null);
             }
         }
         private void TrackBar_MouseDown(object sender, MouseEventArgs e)
