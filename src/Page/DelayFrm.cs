@@ -67,7 +67,7 @@ namespace WindowsTemplate.Page
         /// This is false only while the mouse is held on a slider, so dragging updates the boxes
         /// without queuing a send for every step. MouseUp queues one send and sets it back to true.
         /// </summary>
-        private bool isDown = true;
+        private bool isUp = true;
         public void TrackBar_ValueChanged(object sender, EventArgs e)
         {
             MyControl.TrackBar.WTrackBar bar = (MyControl.TrackBar.WTrackBar)sender;
@@ -86,13 +86,13 @@ namespace WindowsTemplate.Page
                     // The Delay field is stored before the send so the queued data carries the new
                     // value.
                     MainFrm.channeData.INCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
-                    if (isDown)
+                    if (isUp)
                         SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.INCommon[bar.TabIndex].Data);
                 }
                 else
                 {
                     MainFrm.channeData.OUTCommon[bar.TabIndex].Data.Delay = (uint)bar.Value;
-                    if (isDown)
+                    if (isUp)
                         SendData.SendToCachePool(IO, (byte)bar.TabIndex, 0, MainFrm.channeData.OUTCommon[bar.TabIndex].Data);
                 }
             }
@@ -103,7 +103,7 @@ namespace WindowsTemplate.Page
         private void TrackBar_MouseUp(object sender, MouseEventArgs e)
         {
             MyControl.TrackBar.WTrackBar bar = (MyControl.TrackBar.WTrackBar)sender;
-            isDown = true;
+            isUp = true;
             try
             {
                 if (IO == 1)
@@ -124,7 +124,7 @@ namespace WindowsTemplate.Page
         }
         private void TrackBar_MouseDown(object sender, MouseEventArgs e)
         {
-            isDown = false;
+            isUp = false;
         }
         private void timer_Tick(object sender, EventArgs e)
         {
