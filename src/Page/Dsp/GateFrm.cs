@@ -430,8 +430,8 @@ namespace WindowsTemplate.Page.Dsp
                 db = decimal.Parse(Threshold[panel.TabIndex].Text) - 20;
                 // Threshold -40 on a 210 px panel: db = -60, scale = 1.5, X1 = 1.5 * -60 + 210 =
                 // 120, Y1 = 90. The knee sits 120 px across and 90 px down.
-                decimal X1 = (decimal)Math.Round((float)(panel.Width / 140f), 2) * db + panel.Width;
-                decimal Y1 = -(decimal)Math.Round((float)(panel.Height / 140f), 2) * db;
+                decimal X1 = (decimal)Math.Round(panel.Width / 140f, 2) * db + panel.Width;
+                decimal Y1 = -(decimal)Math.Round(panel.Height / 140f, 2) * db;
                 decimal X2 = panel.Width;
                 decimal Y2 = 0;
 
