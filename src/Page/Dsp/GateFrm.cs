@@ -432,16 +432,13 @@ namespace WindowsTemplate.Page.Dsp
                 // 120, Y1 = 90. The knee sits 120 px across and 90 px down.
                 decimal X1 = (decimal)Math.Round(panel.Width / 140f, 2) * db + panel.Width;
                 decimal Y1 = -(decimal)Math.Round(panel.Height / 140f, 2) * db;
-                decimal X2 = panel.Width;
-                decimal Y2 = 0;
 
                 // The threshold line and the vertical drop below it are drawn only while the
                 // channel's switch is on; when it is off only the grid is shown.
                 if (Switch[panel.TabIndex].Checked)
                 {
-                    g.DrawLine(p4, (float)X1, (float)Y1, (float)X2, (float)Y2);
-                    decimal Y3 = panel.Height;
-                    g.DrawLine(p4, (float)X1, (float)Y1, (float)X1, (float)Y3);
+                    g.DrawLine(p4, (float)X1, (float)Y1, panel.Width, 0);
+                    g.DrawLine(p4, (float)X1, (float)Y1, (float)X1, panel.Height);
                 }
             }catch (Exception) { }
         }
