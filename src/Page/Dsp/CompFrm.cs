@@ -407,8 +407,6 @@ namespace WindowsTemplate.Page.Dsp
                 db = decimal.Parse(Threshold[panel.TabIndex].Text) - 20;
                 ratio = decimal.Parse(Ratio[panel.TabIndex].Text);
 
-                decimal x1 = 0;
-                decimal y1 = panel.Height;
                 // Knee point on the 1:1 line. With width 201 and db -40: x2 = 2.01 × -40 + 201 =
                 // 120.6 and y2 = 80.4.
                 decimal x2 = (decimal)Math.Round(panel.Width / 100f, 2) * db + panel.Width;
@@ -417,7 +415,7 @@ namespace WindowsTemplate.Page.Dsp
                 // shows just the grid and the 1:1 line.
                 if (Switch[panel.TabIndex].Checked)
                 {
-                    g.DrawLine(Curvepen, (float)x1, (float)y1, (float)x2, (float)y2);
+                    g.DrawLine(Curvepen, 0, panel.Height, (float)x2, (float)y2);
                     if (ratio == 1)
                     {
                         // y is never assigned, so it stays 0 and the line ends at the top-right
