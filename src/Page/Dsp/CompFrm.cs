@@ -373,28 +373,28 @@ namespace WindowsTemplate.Page.Dsp
             {
                 g.Clear(Color.FromArgb(10, 17, 23));
                 g.SmoothingMode = SmoothingMode.HighQuality;
-                // Grid cell size. For the 201-pixel panels safe is 40, giving lines at 0, 40 … 200
+                // Grid cell size. For the 201-pixel panels cellSize is 40, giving lines at 0, 40 … 200
                 // across the -80..20 dB scale, 20 dB per cell.
-                var safe = panel.Width / 5;
+                var cellSize = panel.Width / 5;
 
                 using Pen ViewPen1 = new Pen(Color.FromArgb(65, 74, 79), 2);
                 using Pen ViewPen2 = new Pen(Color.FromArgb(39, 46, 52));
 
-                for (var i = 0; i <= panel.Height / safe; i++)
+                for (var i = 0; i <= panel.Height / cellSize; i++)
                 {
                     // Lines 0 and 5 are the outer edges and are drawn thicker.
                     if (i == 0 || i == 5)
-                        g.DrawLine(ViewPen1, 0, safe * i, panel.Width, safe * i);
+                        g.DrawLine(ViewPen1, 0, cellSize * i, panel.Width, cellSize * i);
                     else
-                        g.DrawLine(ViewPen2, 0, safe * i, panel.Width, safe * i);
+                        g.DrawLine(ViewPen2, 0, cellSize * i, panel.Width, cellSize * i);
                 }
 
-                for (var i = 0; i <= panel.Width / safe; i++)
+                for (var i = 0; i <= panel.Width / cellSize; i++)
                 {
                     if (i == 0 || i == 5)
-                        g.DrawLine(ViewPen1, safe * i, 0, safe * i, panel.Height);
+                        g.DrawLine(ViewPen1, cellSize * i, 0, cellSize * i, panel.Height);
                     else
-                        g.DrawLine(ViewPen2, safe * i, 0, safe * i, panel.Height);
+                        g.DrawLine(ViewPen2, cellSize * i, 0, cellSize * i, panel.Height);
                 }
 
                 using Pen Linepen = new Pen(Color.FromArgb(39, 46, 52));

@@ -404,22 +404,22 @@ namespace WindowsTemplate.Page.Dsp
             try{
                 g.Clear(Color.FromArgb(10, 17, 23));
                 g.SmoothingMode = SmoothingMode.HighQuality;
-                int number = 30;
+                int cellSize = 30;
                 using Pen p1 = new Pen(Color.FromArgb(65, 74, 79), 2);
                 using Pen p2 = new Pen(Color.FromArgb(39, 46, 52));
 
-                for (int i = 0; i <= panel.Height / number; i++)
+                for (int i = 0; i <= panel.Height / cellSize; i++)
                 {
                     // The heavier pen marks the first line and the one at index Width / 30. This
                     // is the last line only when the panel is square, as the 210 by 210 panels
                     // are.
-                    if (i == 0 || i == panel.Width / number) g.DrawLine(p1, 0, number * i, panel.Width, number * i);
-                    else g.DrawLine(p2, 0, number * i, panel.Width, number * i);
+                    if (i == 0 || i == panel.Width / cellSize) g.DrawLine(p1, 0, cellSize * i, panel.Width, cellSize * i);
+                    else g.DrawLine(p2, 0, cellSize * i, panel.Width, cellSize * i);
                 }
-                for (int i = 0; i <= panel.Width / number; i++)
+                for (int i = 0; i <= panel.Width / cellSize; i++)
                 {
-                    if (i == 0 || i == panel.Width / number) g.DrawLine(p1, number * i, 0, number * i, panel.Height);
-                    else g.DrawLine(p2, number * i, 0, number * i, panel.Height);
+                    if (i == 0 || i == panel.Width / cellSize) g.DrawLine(p1, cellSize * i, 0, cellSize * i, panel.Height);
+                    else g.DrawLine(p2, cellSize * i, 0, cellSize * i, panel.Height);
                 }
                 using Pen p3 = new Pen(Color.FromArgb(39, 46, 52));
                 using Pen p4 = new Pen(Color.FromArgb(231, 207, 137), 3);
