@@ -56,7 +56,7 @@ namespace WindowsTemplate.Page.Dsp
             for (int k = 0; k < 8; k++)
             {
                 ChannelData.common c = Common(k).Data;
-                Gain[k].Value = Math.Min((int)c.Gain, Gain[k].Maximum);
+                Gain[k].Value = Math.Min(c.Gain, Gain[k].Maximum);
                 GainText[k].Text = ((Gain[k].Value - 1000) / 10.0f).ToString("0.0");
                 Mute[k].Checked = c.Mute == 1;
                 Phase[k].Checked = c.Phase == 1;
