@@ -82,7 +82,7 @@ namespace WindowsTemplate.Page
 
             hid.DataReceived += hid_DataReceived;
             hid.DeviceRemoved += hid_DeviceRemoved;
-            mWorkData.DownLoadReceiveAckFlag = 0;
+            mWorkData.DownLoadReceiveAckFlag = WaitReceive;
             mWorkData.timerTick = 0;
             mWorkData.timerTickNow = 0;
             mWorkData.HidOpenFlag = false;
