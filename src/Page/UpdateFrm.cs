@@ -149,8 +149,8 @@ namespace WindowsTemplate.Page
             int insepackDownLoadver = mWorkData.SourceDataByte[length - 11];
             byte insechecksum = mWorkData.SourceDataByte[length - 10];
             byte insechecksumH;
-            byte insepacklength = mWorkData.SourceDataByte[length - 8];
-            byte insepacklengthH;
+            byte inseSUN = mWorkData.SourceDataByte[length - 8];
+            byte inseSUNH;
             byte insepackchecksum = mWorkData.SourceDataByte[length - 6];
             byte insepackchecksumH;
             byte insepackSUN = mWorkData.SourceDataByte[length - 4];
@@ -200,12 +200,12 @@ namespace WindowsTemplate.Page
                 for (i = 0; i < length - 24; i++)
                     insechecksumH ^= mWorkData.DataByte[i];
 
-                insepacklengthH = 0;
+                inseSUNH = 0;
                 for (i = 0; i < length - 24; i++)
-                    insepacklengthH += mWorkData.DataByte[i];
+                    inseSUNH += mWorkData.DataByte[i];
 
 
-                if (insechecksum == insechecksumH && insepacklength == insepacklengthH && insepackchecksum == insepackchecksumH && insepackSUN == insepackSUNH)
+                if (insechecksum == insechecksumH && inseSUN == inseSUNH && insepackchecksum == insepackchecksumH && insepackSUN == insepackSUNH)
                 {//对应位异或校验
                     // Versions are in tenths: a byte value of 21 prints as V2.1.
                     SetPrintLog(Color.White, "File correct  Version:V" + insepackDownLoadver / 10 + "." + insepackDownLoadver % 10);
