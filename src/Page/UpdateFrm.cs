@@ -93,7 +93,7 @@ namespace WindowsTemplate.Page
             mWorkData.DeviceMode = "NC";
             // The interval is in ms: a 100 ms tick drives every timeout count in the download
             // thread.
-            Systemtimer = new System.Timers.Timer((double)TimeoutDelay);
+            Systemtimer = new System.Timers.Timer(TimeoutDelay);
             Systemtimer.Elapsed += new ElapsedEventHandler(System_timer_Tick);
             Systemtimer.AutoReset = true; //获取定时器是否执行回调方法，true为是继续执行回调方法
             Systemtimer.Enabled = true;//获取或设置定时器是否应该引发Elapsed事件
@@ -156,7 +156,6 @@ namespace WindowsTemplate.Page
             byte insepackSUN = mWorkData.SourceDataByte[length - 4];
             byte insepackSUNH;
             uint i = 0;
-            byte[] insepackDataPK = new byte[255];
             uint j = 0;
             if (mWorkData.SourceDataByte[0] == 'S' && mWorkData.SourceDataByte[1] == 't' && mWorkData.SourceDataByte[2] == 'a' && mWorkData.SourceDataByte[3] == 'r' && mWorkData.SourceDataByte[4] == 't' &&
                mWorkData.SourceDataByte[length - 3] == 'E' && mWorkData.SourceDataByte[length - 2] == 'n' && mWorkData.SourceDataByte[length - 1] == 'd')
@@ -256,8 +255,7 @@ namespace WindowsTemplate.Page
         }
         protected void hid_DataReceived(object sender, HID.report e)
         {
-            byte[] revBuff = new byte[e.reportBuff.Length];
-            revBuff = e.reportBuff;
+            byte[] revBuff = e.reportBuff;
             // Device frame: BB CC, type at [2], data length at [4], data from [5], and 0x0d at
             // [4]+6. The length check must come before indexing the terminator.
             if (revBuff.Length < revBuff[4] + 7)
@@ -557,7 +555,7 @@ namespace WindowsTemplate.Page
                         // the last byte is not included.
                         for (uint inputB = 0; inputB < (st.Length / 2); inputB++)
                         {
-                            st.Checksum = (ushort)(st.Checksum + (UInt16)((st.stbytes[inputB * 2]) | (UInt16)((st.stbytes[1 + inputB * 2]) << 8)));
+                            st.Checksum = (ushort)(st.Checksum + ((st.stbytes[inputB * 2]) | ((st.stbytes[1 + inputB * 2]) << 8)));
 
                         }
                         // Header payload: checksum (2 bytes), total length (4 bytes) and packet
