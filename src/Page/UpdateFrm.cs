@@ -329,7 +329,7 @@ namespace WindowsTemplate.Page
         /// command, 2-byte little-endian length, data, XOR of all previous bytes, then 0x0d. Size
         /// is length+12, so a 52-byte chunk makes a 64-byte frame.
         /// </summary>
-        private static byte[] UartDataSend(uint mcmd, byte[] mdataSend, ushort mlength)
+        private static byte[] UartDataPack(uint mcmd, byte[] mdataSend, ushort mlength)
         {
             ushort i = 0;
             // The caller passes a buffer that is also the data source. The result is a new array,
@@ -628,7 +628,7 @@ namespace WindowsTemplate.Page
                                     {
                                         for (k = 0; k < st.PackLength; k++)
                                             packetH[k] = st.stbytes[st.PackLength * p + k];
-                                        packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                        packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                         HidWriteData(packetH);
 
                                     }
@@ -640,9 +640,9 @@ namespace WindowsTemplate.Page
                                         // Older ones always get 52 bytes, and the bytes after the
                                         // file data are whatever the buffer already held.
                                         if (mWorkData.BootloderVer >= 20)
-                                            packetH = UartDataSend((uint)p, packetH, (ushort)(PackNumberres));
+                                            packetH = UartDataPack((uint)p, packetH, (ushort)(PackNumberres));
                                         else
-                                            packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                            packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                         HidWriteData(packetH);
 
                                     }
@@ -652,7 +652,7 @@ namespace WindowsTemplate.Page
                                 {
                                     for (k = 0; k < st.PackLength; k++)
                                         packetH[k] = st.stbytes[st.PackLength * p + k];
-                                    packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                    packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                     HidWriteData(packetH);
 
                                 }
