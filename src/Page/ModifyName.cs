@@ -32,7 +32,7 @@ namespace WindowsTemplate.Page
         private void ModifyNameFrm_Load(object sender, EventArgs e)
         {
             // ID must be a valid index into ModeName, here and in Modify_Click.
-            Mode.Text = MainFrm.channeData.ModeName[(int)FactoryPresetFrm.Instance.ID];
+            Mode.Text = MainFrm.channeData.ModeName[FactoryPresetFrm.Instance.ID];
         }        
         #region 按钮
         //修改取消
@@ -44,9 +44,9 @@ namespace WindowsTemplate.Page
         private void Modify_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string Mode_Name = Mode.Text.ToString();
+            string Mode_Name = Mode.Text;
 
-            if (Mode_Name != MainFrm.channeData.ModeName[(int)FactoryPresetFrm.Instance.ID])
+            if (Mode_Name != MainFrm.channeData.ModeName[FactoryPresetFrm.Instance.ID])
             {
                 byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
@@ -54,7 +54,7 @@ namespace WindowsTemplate.Page
                 {
                     // The cache changes only when the name fits. When it is too long, the reload
                     // below puts the old name back.
-                    MainFrm.channeData.ModeName[(int)FactoryPresetFrm.Instance.ID] = Mode.Text;
+                    MainFrm.channeData.ModeName[FactoryPresetFrm.Instance.ID] = Mode.Text;
 
                     // Pads to 48 bytes with spaces. Example: "Mode A" is 6 bytes plus 42 spaces.
                     byte[] Byte_Value = new byte[48 - SendTextArray.Length];
@@ -69,13 +69,13 @@ namespace WindowsTemplate.Page
                 }
                 // Reloads from the cache. This shows the new name after success and the old name
                 // after rejection.
-                Mode.Text = MainFrm.channeData.ModeName[(int)FactoryPresetFrm.Instance.ID];
-                FactoryPresetFrm.Instance.ModeBtn[(int)FactoryPresetFrm.Instance.ID].Text = Mode.Text;
+                Mode.Text = MainFrm.channeData.ModeName[FactoryPresetFrm.Instance.ID];
+                FactoryPresetFrm.Instance.ModeBtn[FactoryPresetFrm.Instance.ID].Text = Mode.Text;
             }
             // Both labels are refreshed even when nothing changed, because either may show the
             // renamed mode.
-            FactoryPresetFrm.Instance.CurrentModeName.Text = "Current working mode：" + MainFrm.channeData.ModeName[(int)MainFrm.channeData.CurrentMode];
-            FactoryPresetFrm.Instance.BootModeName.Text = "Boot working mode：" + MainFrm.channeData.ModeName[(int)MainFrm.channeData.BootMode];
+            FactoryPresetFrm.Instance.CurrentModeName.Text = "Current working mode：" + MainFrm.channeData.ModeName[MainFrm.channeData.CurrentMode];
+            FactoryPresetFrm.Instance.BootModeName.Text = "Boot working mode：" + MainFrm.channeData.ModeName[MainFrm.channeData.BootMode];
             Close();
         }
         #endregion
