@@ -123,7 +123,7 @@ namespace WindowsTemplate.MyData
         /// Sends a name at once on the caller's own connection: kind 2 the device's name, 3 its
         /// group's.
         /// </summary>
-        public static void SetGroupName(Socket socket, byte kind, byte[] name)
+        public static void SetName(Socket socket, byte kind, byte[] name)
         {
             byte[] data = new byte[49];
             data[0] = kind;

@@ -159,7 +159,7 @@ namespace WindowsTemplate.Page
                                 byte[] SendTextArrayAll = new byte[48];
                                  Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                  Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
-                                SendData.SetGroupName(socket, 3, SendTextArrayAll);
+                                SendData.SetName(socket, 3, SendTextArrayAll);
                                 socket.Close();
                             }
                             catch (Exception ei)
@@ -191,7 +191,7 @@ namespace WindowsTemplate.Page
                                 byte[] SendTextArrayAll = new byte[48];
                                 Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                 Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
-                                SendData.SetGroupName(socket, 3, SendTextArrayAll);
+                                SendData.SetName(socket, 3, SendTextArrayAll);
                                 socket.Close();
                             }
                             catch (Exception ei)

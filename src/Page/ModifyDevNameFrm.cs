@@ -80,7 +80,7 @@ namespace WindowsTemplate.Page
                                 Array.Copy(SendTextArray, 0, SendArray, 0, SendTextArray.Length);
                                 Array.Copy(Byte_Value, 0, SendArray, SendTextArray.Length, Byte_Value.Length);
                                 // Selector 2 is the device name. Group rename sends 3 instead.
-                                SendData.SetGroupName(socket1, 2, SendArray);
+                                SendData.SetName(socket1, 2, SendArray);
                                 socket1.Close();
                             }
                             catch (Exception ex)

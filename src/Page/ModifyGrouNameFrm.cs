@@ -77,7 +77,7 @@ namespace WindowsTemplate.Page
                                         Array.Copy(SendTextArray, 0, SendArray, 0, SendTextArray.Length);
                                         Array.Copy(Byte_Value, 0, SendArray, SendTextArray.Length, Byte_Value.Length);
                                         // Selector 3 is the group name.
-                                        SendData.SetGroupName(socket1, 3, SendArray);
+                                        SendData.SetName(socket1, 3, SendArray);
                                         socket1.Close();
                                     }
                                     catch (Exception ex)
