@@ -212,14 +212,14 @@ namespace WindowsTemplate.Page
 
         private void Add_Click(object sender, EventArgs e)
         {
-            string Mix_name = "Exceeded the maximum name length limit";
+            string TipsMsg = "Exceeded the maximum name length limit";
             //新的组别
             byte[] SendTextArray = Encoding.GetEncoding("GBK").GetBytes(newGroup.Text);
             // The limit is in GBK bytes, not characters. MaxLength 40 still allows more than 48
             // bytes when characters take two bytes each.
             if (SendTextArray.Length > 48)
             {
-                MessageBox.Show(Mix_name);
+                MessageBox.Show(TipsMsg);
             }
             else if (SendTextArray.Length <= 48)
             {

@@ -40,19 +40,19 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string Mode_Name = DevName.Text.ToString();
+            string newName = DevName.Text.ToString();
             
             // An unchanged name sends nothing, but the dialog still closes.
-            if (Mode_Name != oldName)
+            if (newName != oldName)
             {
                 // The limit counts GBK bytes, not characters. An ASCII character takes one byte
                 // and a Chinese character takes two.
-                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
+                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(newName);
                 this.Invoke(
                     new EventHandler(delegate
                     {
                         if (FrameFrm.Instance.state != null && FrameFrm.Instance.state.Name == "state" + addr)
-                            InfoFrm.Instance.label33.Text = Mode_Name.ToString();
+                            InfoFrm.Instance.label33.Text = newName.ToString();
                     }));
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)

@@ -41,10 +41,10 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string Mode_Name = GrouName.Text.ToString();            
-            if (Mode_Name != FrameFrm.Instance.GrouName[idx].Text)
+            string newName = GrouName.Text.ToString();            
+            if (newName != FrameFrm.Instance.GrouName[idx].Text)
             {
-                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
+                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(newName);
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)
                 {
