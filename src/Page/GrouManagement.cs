@@ -48,10 +48,10 @@ namespace WindowsTemplate.Page
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
                 // A device matches when its record's group field (the sixth) is the group name.
-                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_L.SelectedItem.ToString())
+                if (FrameFrm.Device[i].Split(';')[5].Trim() == Group_L.SelectedItem.ToString())
                 {
                     // Records are ';'-separated, and field 1 is the IP shown in the list.
-                    string[] Net = FrameFrm.Device[i].ToString().Split(';');
+                    string[] Net = FrameFrm.Device[i].Split(';');
                     ListBox_L.Items.Add(Net[1]);
                 }
             }
@@ -62,9 +62,9 @@ namespace WindowsTemplate.Page
             ListBox_R.Items.Clear();
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
-                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_R.SelectedItem.ToString())
+                if (FrameFrm.Device[i].Split(';')[5].Trim() == Group_R.SelectedItem.ToString())
                 {
-                    string[] Net = FrameFrm.Device[i].ToString().Split(';');
+                    string[] Net = FrameFrm.Device[i].Split(';');
                     ListBox_R.Items.Add(Net[1]);
                 }
             }
@@ -133,7 +133,7 @@ namespace WindowsTemplate.Page
             {
                 for (int j = 0; j < ListBox_L.Items.Count; j++)
                 {
-                    if (FrameFrm.Device[i].ToString().Contains(ListBox_L.Items[j].ToString()))
+                    if (FrameFrm.Device[i].Contains(ListBox_L.Items[j].ToString()))
                     {
                         // ip and SendTextArray are declared inside the loop body, so each thread
                         // captures its own copy and not the last iteration's values.
@@ -155,7 +155,7 @@ namespace WindowsTemplate.Page
                                 // and the throw is only written to the console.
                                 byte[] SendTextArrayZero = new byte[48 - SendTextArray.Length];
                                 for (int k = 0; k < SendTextArrayZero.Length; k++)
-                                    SendTextArrayZero[k] = (byte)0x20;
+                                    SendTextArrayZero[k] = 0x20;
                                 byte[] SendTextArrayAll = new byte[48];
                                  Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                  Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
@@ -172,7 +172,7 @@ namespace WindowsTemplate.Page
 
                 for (int j = 0; j < ListBox_R.Items.Count; j++)
                 {
-                    if (FrameFrm.Device[i].ToString().Contains(ListBox_R.Items[j].ToString()))
+                    if (FrameFrm.Device[i].Contains(ListBox_R.Items[j].ToString()))
                     {
                         string ip = ListBox_R.Items[j].ToString();
                         //发送数据
@@ -187,7 +187,7 @@ namespace WindowsTemplate.Page
 
                                 byte[] SendTextArrayZero = new byte[48 - SendTextArray.Length];
                                 for (int k = 0; k < SendTextArrayZero.Length; k++)
-                                    SendTextArrayZero[k] = (byte)0x20;
+                                    SendTextArrayZero[k] = 0x20;
                                 byte[] SendTextArrayAll = new byte[48];
                                 Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                 Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
@@ -239,11 +239,11 @@ namespace WindowsTemplate.Page
                         FrameFrm.Instance.flowLayoutPanel1.Controls.Clear();
                         for (int i = 0; i < FrameFrm.Net_Group.Count; i++)
                         {
-                            FrameFrm.Instance.AddGrouPanel(i, FrameFrm.Net_Group[i].ToString());
+                            FrameFrm.Instance.AddGrouPanel(i, FrameFrm.Net_Group[i]);
                         }
                         for (int j = 0; j < FrameFrm.Device.Count; j++)
                         {
-                            string[] Net = FrameFrm.Device[j].ToString().Split(';');
+                            string[] Net = FrameFrm.Device[j].Split(';');
                             FrameFrm.Instance.AddDevice(Net[1].Trim(), Net[4].Trim(), Net[5].Trim(), Net[6].Trim());
                         }
                     }));

@@ -40,7 +40,7 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string newName = DevName.Text.ToString();
+            string newName = DevName.Text;
             
             // An unchanged name sends nothing, but the dialog still closes.
             if (newName != oldName)
@@ -52,7 +52,7 @@ namespace WindowsTemplate.Page
                     new EventHandler(delegate
                     {
                         if (FrameFrm.Instance.state != null && FrameFrm.Instance.state.Name == "state" + addr)
-                            InfoFrm.Instance.label33.Text = newName.ToString();
+                            InfoFrm.Instance.label33.Text = newName;
                     }));
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)

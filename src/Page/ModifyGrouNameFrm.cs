@@ -41,7 +41,7 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string newName = GrouName.Text.ToString();            
+            string newName = GrouName.Text;            
             if (newName != FrameFrm.Instance.GrouName[idx].Text)
             {
                 byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(newName);
@@ -52,7 +52,7 @@ namespace WindowsTemplate.Page
                     {
                         // Each entry must hold at least two ';'-separated fields, with the IP
                         // second. This runs outside any try.
-                        string[] fields = FrameFrm.Device[devIndex].ToString().Split(new Char[] { ';' });
+                        string[] fields = FrameFrm.Device[devIndex].Split(new Char[] { ';' });
                         string ip = fields[1];
                         // Matches the group field (the sixth) whole.
                         if (fields[5].Trim() == FrameFrm.Instance.GrouName[idx].Text)
