@@ -51,8 +51,7 @@ namespace WindowsTemplate.Page
                 if (MainFrm.channeData.AmpMode.Data.Mode_AB != mode)
                 {
                     using TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
-                    DialogResult dg = tipsFrm.ShowDialog();
-                    if (dg == DialogResult.OK)//确认
+                    if (tipsFrm.ShowDialog() == DialogResult.OK)//确认
                     {
                         // The mode is stored before queuing because the whole AmpMode data block
                         // is sent, including the C-D setting.
@@ -122,8 +121,7 @@ namespace WindowsTemplate.Page
                 if (MainFrm.channeData.AmpMode.Data.Mode_CD != mode)
                 {
                     using TipsAmpInModeFrm tipsFrm = new TipsAmpInModeFrm();
-                    DialogResult dg = tipsFrm.ShowDialog();
-                    if (dg == DialogResult.OK)//确认
+                    if (tipsFrm.ShowDialog() == DialogResult.OK)//确认
                     {
                         MainFrm.channeData.AmpMode.Data.Mode_CD = (byte)control.TabIndex;
                         //发送至Amp

@@ -88,29 +88,25 @@ namespace WindowsTemplate.Page
                     case 0:
                         for (int i = 0; i < ListBox_L.Items.Count; i++)
                         {
-                            bool bRet = ListBox_R.Items.Contains(ListBox_L.Items[i]);
-                            if (!bRet)
+                            if (!ListBox_R.Items.Contains(ListBox_L.Items[i]))
                                 ListBox_R.Items.Add(ListBox_L.Items[i]);
                         }
                         ListBox_L.Items.Clear();
                         break;
                     case 1:
-                        bool bDRet =ListBox_R.Items.Contains(ListBox_L.Items[ListBox_L.SelectedIndex]);
-                        if (!bDRet)
+                        if (!ListBox_R.Items.Contains(ListBox_L.Items[ListBox_L.SelectedIndex]))
                             ListBox_R.Items.Add(ListBox_L.Items[ListBox_L.SelectedIndex]);
                         ListBox_L.Items.RemoveAt(ListBox_L.SelectedIndex);
                         break;
                     case 2:
-                        bool bRRet = ListBox_L.Items.Contains(ListBox_R.Items[ListBox_R.SelectedIndex]);
-                        if (!bRRet)
+                        if (!ListBox_L.Items.Contains(ListBox_R.Items[ListBox_R.SelectedIndex]))
                             ListBox_L.Items.Add(ListBox_R.Items[ListBox_R.SelectedIndex]);
                         ListBox_R.Items.RemoveAt(ListBox_R.SelectedIndex);
                         break;
                     case 3:
                         for (int i = 0; i < ListBox_R.Items.Count; i++)
                         {
-                            bool bRet = ListBox_L.Items.Contains(ListBox_R.Items[i]);
-                            if (!bRet)
+                            if (!ListBox_L.Items.Contains(ListBox_R.Items[i]))
                                 ListBox_L.Items.Add(ListBox_R.Items[i]);
                         }
                         ListBox_R.Items.Clear();

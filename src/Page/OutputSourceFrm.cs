@@ -42,8 +42,7 @@ namespace WindowsTemplate.Page
                 if (MainFrm.channeData.AmpOutMode.Data.OutModeAB != tempIndex)
                 {
                     using WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
-                    DialogResult result = tips.ShowDialog();
-                    if (result == DialogResult.OK)
+                    if (tips.ShowDialog() == DialogResult.OK)
                     {
                         MainFrm.channeData.AmpOutMode.Data.OutModeAB = tempIndex;
                         // The AB and CD handlers send the same whole mode record, so each send
@@ -68,8 +67,7 @@ namespace WindowsTemplate.Page
                 if (MainFrm.channeData.AmpOutMode.Data.OutModeCD != tempIndex)
                 {
                     using WindowsTemplate.Page.TipsAmpOutModeFrm tips = new TipsAmpOutModeFrm();
-                    DialogResult result = tips.ShowDialog();
-                    if (result == DialogResult.OK)
+                    if (tips.ShowDialog() == DialogResult.OK)
                     {
                         MainFrm.channeData.AmpOutMode.Data.OutModeCD = tempIndex;
                         SendData.SendToCachePool(3, 0, 2, MainFrm.channeData.AmpOutMode.Data);
