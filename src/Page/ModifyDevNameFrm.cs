@@ -59,7 +59,7 @@ namespace WindowsTemplate.Page
                 {
                     // The send runs on a worker thread so connecting does not block the dialog.
                     // Errors only reach the console.
-                    System.Threading.Thread m_thread = new System.Threading.Thread(new System.Threading.ThreadStart(
+                    new System.Threading.Thread(new System.Threading.ThreadStart(
                         delegate()
                         {
                             try
@@ -88,9 +88,7 @@ namespace WindowsTemplate.Page
                                 Console.WriteLine(ex.Message);
                             }
                         }
-                        ));
-
-                    m_thread.Start();
+                        )).Start();
                 }               
             }
             // Closes at once without waiting for the send thread.

@@ -59,7 +59,7 @@ namespace WindowsTemplate.Page
                         {
                             // One thread and one connection per matching device. ip is declared
                             // inside the loop, so each thread captures its own address.
-                            System.Threading.Thread m_thread = new System.Threading.Thread(new System.Threading.ThreadStart(
+                            new System.Threading.Thread(new System.Threading.ThreadStart(
                                 delegate()
                                 {
                                     try
@@ -85,9 +85,7 @@ namespace WindowsTemplate.Page
                                         Console.WriteLine(ex.Message);
                                     }
                                 }
-                                ));
-
-                            m_thread.Start();
+                                )).Start();
                         }
                     }
                 }
