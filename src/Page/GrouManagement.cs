@@ -48,10 +48,10 @@ namespace WindowsTemplate.Page
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
                 // A device matches when its record's group field (the sixth) is the group name.
-                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_L.SelectedItem.ToString())
+                if (FrameFrm.Device[i].Split(';')[5].Trim() == Group_L.SelectedItem.ToString())
                 {
                     // Records are ';'-separated, and field 1 is the IP shown in the list.
-                    string[] Net = FrameFrm.Device[i].ToString().Split(';');
+                    string[] Net = FrameFrm.Device[i].Split(';');
                     ListBox_L.Items.Add(Net[1]);
                 }
             }
@@ -62,9 +62,9 @@ namespace WindowsTemplate.Page
             ListBox_R.Items.Clear();
             for (int i = 0; i < FrameFrm.Device.Count; i++)
             {
-                if (FrameFrm.Device[i].ToString().Split(';')[5].Trim() == Group_R.SelectedItem.ToString())
+                if (FrameFrm.Device[i].Split(';')[5].Trim() == Group_R.SelectedItem.ToString())
                 {
-                    string[] Net = FrameFrm.Device[i].ToString().Split(';');
+                    string[] Net = FrameFrm.Device[i].Split(';');
                     ListBox_R.Items.Add(Net[1]);
                 }
             }
@@ -88,29 +88,25 @@ namespace WindowsTemplate.Page
                     case 0:
                         for (int i = 0; i < ListBox_L.Items.Count; i++)
                         {
-                            bool bRet = ListBox_R.Items.Contains(ListBox_L.Items[i]);
-                            if (!bRet)
+                            if (!ListBox_R.Items.Contains(ListBox_L.Items[i]))
                                 ListBox_R.Items.Add(ListBox_L.Items[i]);
                         }
                         ListBox_L.Items.Clear();
                         break;
                     case 1:
-                        bool bDRet =ListBox_R.Items.Contains(ListBox_L.Items[ListBox_L.SelectedIndex]);
-                        if (!bDRet)
+                        if (!ListBox_R.Items.Contains(ListBox_L.Items[ListBox_L.SelectedIndex]))
                             ListBox_R.Items.Add(ListBox_L.Items[ListBox_L.SelectedIndex]);
                         ListBox_L.Items.RemoveAt(ListBox_L.SelectedIndex);
                         break;
                     case 2:
-                        bool bRRet = ListBox_L.Items.Contains(ListBox_R.Items[ListBox_R.SelectedIndex]);
-                        if (!bRRet)
+                        if (!ListBox_L.Items.Contains(ListBox_R.Items[ListBox_R.SelectedIndex]))
                             ListBox_L.Items.Add(ListBox_R.Items[ListBox_R.SelectedIndex]);
                         ListBox_R.Items.RemoveAt(ListBox_R.SelectedIndex);
                         break;
                     case 3:
                         for (int i = 0; i < ListBox_R.Items.Count; i++)
                         {
-                            bool bRet = ListBox_L.Items.Contains(ListBox_R.Items[i]);
-                            if (!bRet)
+                            if (!ListBox_L.Items.Contains(ListBox_R.Items[i]))
                                 ListBox_L.Items.Add(ListBox_R.Items[i]);
                         }
                         ListBox_R.Items.Clear();
@@ -133,7 +129,7 @@ namespace WindowsTemplate.Page
             {
                 for (int j = 0; j < ListBox_L.Items.Count; j++)
                 {
-                    if (FrameFrm.Device[i].ToString().Contains(ListBox_L.Items[j].ToString()))
+                    if (FrameFrm.Device[i].Contains(ListBox_L.Items[j].ToString()))
                     {
                         // ip and SendTextArray are declared inside the loop body, so each thread
                         // captures its own copy and not the last iteration's values.
@@ -155,11 +151,11 @@ namespace WindowsTemplate.Page
                                 // and the throw is only written to the console.
                                 byte[] SendTextArrayZero = new byte[48 - SendTextArray.Length];
                                 for (int k = 0; k < SendTextArrayZero.Length; k++)
-                                    SendTextArrayZero[k] = (byte)0x20;
+                                    SendTextArrayZero[k] = 0x20;
                                 byte[] SendTextArrayAll = new byte[48];
                                  Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                  Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
-                                SendData.SetGroupName(socket, 3, SendTextArrayAll);
+                                SendData.SetName(socket, 3, SendTextArrayAll);
                                 socket.Close();
                             }
                             catch (Exception ei)
@@ -172,7 +168,7 @@ namespace WindowsTemplate.Page
 
                 for (int j = 0; j < ListBox_R.Items.Count; j++)
                 {
-                    if (FrameFrm.Device[i].ToString().Contains(ListBox_R.Items[j].ToString()))
+                    if (FrameFrm.Device[i].Contains(ListBox_R.Items[j].ToString()))
                     {
                         string ip = ListBox_R.Items[j].ToString();
                         //发送数据
@@ -187,11 +183,11 @@ namespace WindowsTemplate.Page
 
                                 byte[] SendTextArrayZero = new byte[48 - SendTextArray.Length];
                                 for (int k = 0; k < SendTextArrayZero.Length; k++)
-                                    SendTextArrayZero[k] = (byte)0x20;
+                                    SendTextArrayZero[k] = 0x20;
                                 byte[] SendTextArrayAll = new byte[48];
                                 Array.Copy(SendTextArray, 0, SendTextArrayAll, 0, SendTextArray.Length);
                                 Array.Copy(SendTextArrayZero, 0, SendTextArrayAll, SendTextArray.Length, SendTextArrayZero.Length);
-                                SendData.SetGroupName(socket, 3, SendTextArrayAll);
+                                SendData.SetName(socket, 3, SendTextArrayAll);
                                 socket.Close();
                             }
                             catch (Exception ei)
@@ -212,14 +208,14 @@ namespace WindowsTemplate.Page
 
         private void Add_Click(object sender, EventArgs e)
         {
-            string Mix_name = "Exceeded the maximum name length limit";
+            string TipsMsg = "Exceeded the maximum name length limit";
             //新的组别
             byte[] SendTextArray = Encoding.GetEncoding("GBK").GetBytes(newGroup.Text);
             // The limit is in GBK bytes, not characters. MaxLength 40 still allows more than 48
             // bytes when characters take two bytes each.
             if (SendTextArray.Length > 48)
             {
-                MessageBox.Show(Mix_name);
+                MessageBox.Show(TipsMsg);
             }
             else if (SendTextArray.Length <= 48)
             {
@@ -239,11 +235,11 @@ namespace WindowsTemplate.Page
                         FrameFrm.Instance.flowLayoutPanel1.Controls.Clear();
                         for (int i = 0; i < FrameFrm.Net_Group.Count; i++)
                         {
-                            FrameFrm.Instance.AddGrouPanel(i, FrameFrm.Net_Group[i].ToString());
+                            FrameFrm.Instance.AddGrouPanel(i, FrameFrm.Net_Group[i]);
                         }
                         for (int j = 0; j < FrameFrm.Device.Count; j++)
                         {
-                            string[] Net = FrameFrm.Device[j].ToString().Split(';');
+                            string[] Net = FrameFrm.Device[j].Split(';');
                             FrameFrm.Instance.AddDevice(Net[1].Trim(), Net[4].Trim(), Net[5].Trim(), Net[6].Trim());
                         }
                     }));

@@ -40,26 +40,26 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string Mode_Name = DevName.Text.ToString();
+            string newName = DevName.Text;
             
             // An unchanged name sends nothing, but the dialog still closes.
-            if (Mode_Name != oldName)
+            if (newName != oldName)
             {
                 // The limit counts GBK bytes, not characters. An ASCII character takes one byte
                 // and a Chinese character takes two.
-                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
+                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(newName);
                 this.Invoke(
                     new EventHandler(delegate
                     {
                         if (FrameFrm.Instance.state != null && FrameFrm.Instance.state.Name == "state" + addr)
-                            InfoFrm.Instance.label33.Text = Mode_Name.ToString();
+                            InfoFrm.Instance.label33.Text = newName;
                     }));
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)
                 {
                     // The send runs on a worker thread so connecting does not block the dialog.
                     // Errors only reach the console.
-                    System.Threading.Thread m_thread = new System.Threading.Thread(new System.Threading.ThreadStart(
+                    new System.Threading.Thread(new System.Threading.ThreadStart(
                         delegate()
                         {
                             try
@@ -80,7 +80,7 @@ namespace WindowsTemplate.Page
                                 Array.Copy(SendTextArray, 0, SendArray, 0, SendTextArray.Length);
                                 Array.Copy(Byte_Value, 0, SendArray, SendTextArray.Length, Byte_Value.Length);
                                 // Selector 2 is the device name. Group rename sends 3 instead.
-                                SendData.SetGroupName(socket1, 2, SendArray);
+                                SendData.SetName(socket1, 2, SendArray);
                                 socket1.Close();
                             }
                             catch (Exception ex)
@@ -88,9 +88,7 @@ namespace WindowsTemplate.Page
                                 Console.WriteLine(ex.Message);
                             }
                         }
-                        ));
-
-                    m_thread.Start();
+                        )).Start();
                 }               
             }
             // Closes at once without waiting for the send thread.

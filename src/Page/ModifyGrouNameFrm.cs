@@ -41,10 +41,10 @@ namespace WindowsTemplate.Page
         private void OK_Click(object sender, EventArgs e)
         {
             string TipsMsg = "Exceeded the maximum name length limit";
-            string Mode_Name = GrouName.Text.ToString();            
-            if (Mode_Name != FrameFrm.Instance.GrouName[idx].Text)
+            string newName = GrouName.Text;            
+            if (newName != FrameFrm.Instance.GrouName[idx].Text)
             {
-                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(Mode_Name);
+                byte[] SendTextArray = System.Text.Encoding.GetEncoding("GBK").GetBytes(newName);
                 if (SendTextArray.Length > 48) MessageBox.Show(TipsMsg);
                 else if (SendTextArray.Length <= 48)
                 {
@@ -52,14 +52,14 @@ namespace WindowsTemplate.Page
                     {
                         // Each entry must hold at least two ';'-separated fields, with the IP
                         // second. This runs outside any try.
-                        string[] fields = FrameFrm.Device[devIndex].ToString().Split(new Char[] { ';' });
+                        string[] fields = FrameFrm.Device[devIndex].Split(new Char[] { ';' });
                         string ip = fields[1];
                         // Matches the group field (the sixth) whole.
                         if (fields[5].Trim() == FrameFrm.Instance.GrouName[idx].Text)
                         {
                             // One thread and one connection per matching device. ip is declared
                             // inside the loop, so each thread captures its own address.
-                            System.Threading.Thread m_thread = new System.Threading.Thread(new System.Threading.ThreadStart(
+                            new System.Threading.Thread(new System.Threading.ThreadStart(
                                 delegate()
                                 {
                                     try
@@ -77,7 +77,7 @@ namespace WindowsTemplate.Page
                                         Array.Copy(SendTextArray, 0, SendArray, 0, SendTextArray.Length);
                                         Array.Copy(Byte_Value, 0, SendArray, SendTextArray.Length, Byte_Value.Length);
                                         // Selector 3 is the group name.
-                                        SendData.SetGroupName(socket1, 3, SendArray);
+                                        SendData.SetName(socket1, 3, SendArray);
                                         socket1.Close();
                                     }
                                     catch (Exception ex)
@@ -85,9 +85,7 @@ namespace WindowsTemplate.Page
                                         Console.WriteLine(ex.Message);
                                     }
                                 }
-                                ));
-
-                            m_thread.Start();
+                                )).Start();
                         }
                     }
                 }

@@ -82,7 +82,7 @@ namespace WindowsTemplate.Page
 
             hid.DataReceived += hid_DataReceived;
             hid.DeviceRemoved += hid_DeviceRemoved;
-            mWorkData.DownLoadReceiveAckFlag = 0;
+            mWorkData.DownLoadReceiveAckFlag = WaitReceive;
             mWorkData.timerTick = 0;
             mWorkData.timerTickNow = 0;
             mWorkData.HidOpenFlag = false;
@@ -93,7 +93,7 @@ namespace WindowsTemplate.Page
             mWorkData.DeviceMode = "NC";
             // The interval is in ms: a 100 ms tick drives every timeout count in the download
             // thread.
-            Systemtimer = new System.Timers.Timer((double)TimeoutDelay);
+            Systemtimer = new System.Timers.Timer(TimeoutDelay);
             Systemtimer.Elapsed += new ElapsedEventHandler(System_timer_Tick);
             Systemtimer.AutoReset = true; //获取定时器是否执行回调方法，true为是继续执行回调方法
             Systemtimer.Enabled = true;//获取或设置定时器是否应该引发Elapsed事件
@@ -149,14 +149,13 @@ namespace WindowsTemplate.Page
             int insepackDownLoadver = mWorkData.SourceDataByte[length - 11];
             byte insechecksum = mWorkData.SourceDataByte[length - 10];
             byte insechecksumH;
-            byte insepacklength = mWorkData.SourceDataByte[length - 8];
-            byte insepacklengthH;
+            byte inseSUN = mWorkData.SourceDataByte[length - 8];
+            byte inseSUNH;
             byte insepackchecksum = mWorkData.SourceDataByte[length - 6];
             byte insepackchecksumH;
             byte insepackSUN = mWorkData.SourceDataByte[length - 4];
             byte insepackSUNH;
             uint i = 0;
-            byte[] insepackDataPK = new byte[255];
             uint j = 0;
             if (mWorkData.SourceDataByte[0] == 'S' && mWorkData.SourceDataByte[1] == 't' && mWorkData.SourceDataByte[2] == 'a' && mWorkData.SourceDataByte[3] == 'r' && mWorkData.SourceDataByte[4] == 't' &&
                mWorkData.SourceDataByte[length - 3] == 'E' && mWorkData.SourceDataByte[length - 2] == 'n' && mWorkData.SourceDataByte[length - 1] == 'd')
@@ -200,12 +199,12 @@ namespace WindowsTemplate.Page
                 for (i = 0; i < length - 24; i++)
                     insechecksumH ^= mWorkData.DataByte[i];
 
-                insepacklengthH = 0;
+                inseSUNH = 0;
                 for (i = 0; i < length - 24; i++)
-                    insepacklengthH += mWorkData.DataByte[i];
+                    inseSUNH += mWorkData.DataByte[i];
 
 
-                if (insechecksum == insechecksumH && insepacklength == insepacklengthH && insepackchecksum == insepackchecksumH && insepackSUN == insepackSUNH)
+                if (insechecksum == insechecksumH && inseSUN == inseSUNH && insepackchecksum == insepackchecksumH && insepackSUN == insepackSUNH)
                 {//对应位异或校验
                     // Versions are in tenths: a byte value of 21 prints as V2.1.
                     SetPrintLog(Color.White, "File correct  Version:V" + insepackDownLoadver / 10 + "." + insepackDownLoadver % 10);
@@ -256,8 +255,7 @@ namespace WindowsTemplate.Page
         }
         protected void hid_DataReceived(object sender, HID.report e)
         {
-            byte[] revBuff = new byte[e.reportBuff.Length];
-            revBuff = e.reportBuff;
+            byte[] revBuff = e.reportBuff;
             // Device frame: BB CC, type at [2], data length at [4], data from [5], and 0x0d at
             // [4]+6. The length check must come before indexing the terminator.
             if (revBuff.Length < revBuff[4] + 7)
@@ -331,7 +329,7 @@ namespace WindowsTemplate.Page
         /// command, 2-byte little-endian length, data, XOR of all previous bytes, then 0x0d. Size
         /// is length+12, so a 52-byte chunk makes a 64-byte frame.
         /// </summary>
-        private static byte[] UartDataSend(uint mcmd, byte[] mdataSend, ushort mlength)
+        private static byte[] UartDataPack(uint mcmd, byte[] mdataSend, ushort mlength)
         {
             ushort i = 0;
             // The caller passes a buffer that is also the data source. The result is a new array,
@@ -557,7 +555,7 @@ namespace WindowsTemplate.Page
                         // the last byte is not included.
                         for (uint inputB = 0; inputB < (st.Length / 2); inputB++)
                         {
-                            st.Checksum = (ushort)(st.Checksum + (UInt16)((st.stbytes[inputB * 2]) | (UInt16)((st.stbytes[1 + inputB * 2]) << 8)));
+                            st.Checksum = (ushort)(st.Checksum + ((st.stbytes[inputB * 2]) | ((st.stbytes[1 + inputB * 2]) << 8)));
 
                         }
                         // Header payload: checksum (2 bytes), total length (4 bytes) and packet
@@ -630,7 +628,7 @@ namespace WindowsTemplate.Page
                                     {
                                         for (k = 0; k < st.PackLength; k++)
                                             packetH[k] = st.stbytes[st.PackLength * p + k];
-                                        packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                        packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                         HidWriteData(packetH);
 
                                     }
@@ -642,9 +640,9 @@ namespace WindowsTemplate.Page
                                         // Older ones always get 52 bytes, and the bytes after the
                                         // file data are whatever the buffer already held.
                                         if (mWorkData.BootloderVer >= 20)
-                                            packetH = UartDataSend((uint)p, packetH, (ushort)(PackNumberres));
+                                            packetH = UartDataPack((uint)p, packetH, (ushort)(PackNumberres));
                                         else
-                                            packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                            packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                         HidWriteData(packetH);
 
                                     }
@@ -654,7 +652,7 @@ namespace WindowsTemplate.Page
                                 {
                                     for (k = 0; k < st.PackLength; k++)
                                         packetH[k] = st.stbytes[st.PackLength * p + k];
-                                    packetH = UartDataSend((uint)p, packetH, (ushort)(st.PackLength));
+                                    packetH = UartDataPack((uint)p, packetH, (ushort)(st.PackLength));
                                     HidWriteData(packetH);
 
                                 }
