@@ -380,11 +380,11 @@ namespace WindowsTemplate.Page
             LPF_Freq.Text = "20000";
             Bt_HPF.Text = hpfstr + 20;
             Bt_LPF.Text = lpfstr + 20000;
-            this.filterSelectedIdx = 32;  //this is for refresh the number
+            this.filterSelectedIdx = FilterIndex_HPF;  //this is for refresh the number
             this.filter_hpf.param.F = 20f;
             this.filter_hpf.SetArea(this.Curve, GetX_byFreq(20f), GetY_byGain(0f));
 
-            this.filterSelectedIdx = 31;  //this is for refresh the number
+            this.filterSelectedIdx = FilterIndex_LPF;  //this is for refresh the number
             this.filter_lpf.param.F = 20000;
             this.filter_lpf.SetArea(this.Curve, GetX_byFreq(20000f), GetY_byGain(0f));
             this.Curve.Invalidate();

@@ -56,7 +56,7 @@ namespace WindowsTemplate.Page
                     filter_hpf.SetArea(Curve, x, y);
                     // Index 32 marks the HPF as the selected curve filter and 31 the LPF;
                     // Button_Click and the timer use the same two values.
-                    filterSelectedIdx = 32;
+                    filterSelectedIdx = FilterIndex_HPF;
                     filter_hpf.param.F = hpffreq;
                     filter_hpf.SetArea(Curve, x, y);
                     // Curve redraw is enabled only on Enter; any other key clears the flag so
@@ -107,7 +107,7 @@ namespace WindowsTemplate.Page
                     float x = GetX_byFreq(lpffreq);
                     float y = GetY_byGain(0);
                     filter_lpf.SetArea(Curve, x, y);
-                    filterSelectedIdx = 31;
+                    filterSelectedIdx = FilterIndex_LPF;
                     filter_lpf.param.F = lpffreq;
                     filter_lpf.SetArea(Curve, x, y);
                     MyCurve.Coowned.IsRefresh = true;
@@ -560,7 +560,7 @@ namespace WindowsTemplate.Page
                             float x = GetX_byFreq(Freq);
                             float y = GetY_byGain(0);
                             filter_hpf.SetArea(Curve, x, y);
-                                filterSelectedIdx = 32;
+                                filterSelectedIdx = FilterIndex_HPF;
                                 filter_hpf.param.F = Freq;
                                 filter_hpf.SetArea(Curve, x, y);
 
@@ -621,7 +621,7 @@ namespace WindowsTemplate.Page
                                 float x = GetX_byFreq(Freq);
                                 float y = GetY_byGain(0);
                                 filter_lpf.SetArea(Curve,x,y);
-                                filterSelectedIdx = 31;
+                                filterSelectedIdx = FilterIndex_LPF;
                                 filter_lpf.param.F=Freq;
                                 filter_lpf.SetArea(Curve,x,y);
                                 
@@ -953,9 +953,9 @@ namespace WindowsTemplate.Page
                 // The first crossover button (TabIndex equal to FilterCount) is the HPF and maps
                 // to curve index 32; the next is the LPF and maps to 31.
                 if (mlabel.TabIndex == FilterCount)
-                    filterSelectedIdx = 32;
+                    filterSelectedIdx = FilterIndex_HPF;
                 if (mlabel.TabIndex == FilterCount+1)
-                    filterSelectedIdx = 31;
+                    filterSelectedIdx = FilterIndex_LPF;
             }
             
         }
