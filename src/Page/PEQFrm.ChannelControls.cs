@@ -72,7 +72,7 @@ namespace WindowsTemplate.Page
 
             // EE is the linear magnitude |H| at this column. If A and B are both zero, the
             // division gives infinity or NaN.
-            EE = (double)Math.Sqrt((C * C + D * D) / (A * A + B * B));
+            EE = Math.Sqrt((C * C + D * D) / (A * A + B * B));
             // The two 60s cancel, so G = log10(EE) * (point height above centre) + centre. For
             // example, EE = 10 with the point 30 px above centre puts the curve 30 px above
             // centre. The curve's peak therefore scales with the dragged point.

@@ -506,12 +506,12 @@ namespace WindowsTemplate.Page
                             // QS counts upward while the stored Q index counts downward: QS 0 is
                             // stored as 295 and QS 295 as 0, so QS must stay within 0..295 for the
                             // ushort cast to stay non-negative.
-                            MainFrm.channeData.INEQ[Ch].Data[filterSelectedIdx].Q = (ushort)(((float)filters[filterSelectedIdx].param.QS - 295) * -1);
+                            MainFrm.channeData.INEQ[Ch].Data[filterSelectedIdx].Q = (ushort)((filters[filterSelectedIdx].param.QS - 295) * -1);
                             SendData.SendToCachePool(IO, Ch, (byte)(16 + filterSelectedIdx), MainFrm.channeData.INEQ[Ch].Data[filterSelectedIdx]);
                         }
                         else
                         {
-                            MainFrm.channeData.OUTEQ[Ch].Data[filterSelectedIdx].Q = (ushort)(((float)filters[filterSelectedIdx].param.QS - 295) * -1);
+                            MainFrm.channeData.OUTEQ[Ch].Data[filterSelectedIdx].Q = (ushort)((filters[filterSelectedIdx].param.QS - 295) * -1);
                             SendData.SendToCachePool(IO, Ch, (byte)(16 + filterSelectedIdx), MainFrm.channeData.OUTEQ[Ch].Data[filterSelectedIdx]);
                         }
                 }

@@ -1076,7 +1076,7 @@ namespace WindowsTemplate.Page
             for (int i = 0; i < CurvePoints.Length; i++)
             {
                 CurvePoints[i].X = i + Coowned.TableLeft;
-                float tmpY = Drawcurves((int)(i + Coowned.TableLeft), FilterPoint, f);
+                float tmpY = Drawcurves(i + Coowned.TableLeft, FilterPoint, f);
                 CurvePoints[i].Y = tmpY;
             }
         }
