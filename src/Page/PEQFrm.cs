@@ -249,8 +249,7 @@ namespace WindowsTemplate.Page
         /// </summary>
         private static bool Snap_SetCursorPos(int X, int Y)
         {
-            bool result = false;
-            return result;
+            return false;
         }
 
         public float GetX_byFreq(float freq)
@@ -267,8 +266,7 @@ namespace WindowsTemplate.Page
             // Maps frequency to pixels on a log scale: each decade of frequency is 0.3 of the
             // curve width, shifted left by 20 px. Example: with a 600 px wide curve, 1000 Hz gives
             // log10 = 3, tmpF = 2, so X = 600*2*0.3 - 20 = 340.
-            float tmpX = Curve.Width * tmpF * 9 / 30 - 20;
-            return tmpX;
+            return Curve.Width * tmpF * 9 / 30 - 20;
         }
 
         /// <summary>
@@ -281,8 +279,7 @@ namespace WindowsTemplate.Page
             // 24 dB lower. Example: gain 0 gives tmpY = -12 * (top - bottom) / 24, which is half
             // the table height below the top line.
             float tmpY = (gain - 12) * (LevelLineYs[0] - LevelLineYs[8]) / 24;
-            float tmpY2 = tmpY + LevelLineYs[0];
-            return tmpY2;
+            return tmpY + LevelLineYs[0];
         }
 
         private float GetFreq_byX(float x)
@@ -305,8 +302,7 @@ namespace WindowsTemplate.Page
             // With span = LevelLineYs[0] - LevelLineYs[8] (negative), this gives gain = 24 * dy /
             // span + 12. So the top line reads +12 dB and the bottom line reads -12 dB, the
             // inverse of GetY_byGain.
-            float tmpG = (tmpY / (LevelLineYs[0] - LevelLineYs[8]) * 12 + 6) * 2;
-            return tmpG;
+            return (tmpY / (LevelLineYs[0] - LevelLineYs[8]) * 12 + 6) * 2;
         }
 
         //初始化表格的数据
@@ -874,7 +870,6 @@ namespace WindowsTemplate.Page
         private float DrawFilterPoint_Lo_shelf(int a, float x, System.Drawing.Graphics g)
         {
             double g0 = filters[a].param.G;//增益
-            double Q0 = filters[a].param.QS; //Q*10
             double f_E = filters[a].param.F;//频率
             // Zero gain gives unity coefficients (b1 = 1, the rest 0), so the shelf adds a flat 0
             // dB.
@@ -941,7 +936,6 @@ namespace WindowsTemplate.Page
         private float DrawFilterPoint_Hi_shelf(int a, float x, System.Drawing.Graphics g)
         {
             double g0 = filters[a].param.G;//增益
-            double Q0 = filters[a].param.QS; //Q*10
             double f_E = filters[a].param.F;//频率
             
             if (g0 == 0)
@@ -1076,8 +1070,7 @@ namespace WindowsTemplate.Page
             for (int i = 0; i < CurvePoints.Length; i++)
             {
                 CurvePoints[i].X = i + Coowned.TableLeft;
-                float tmpY = Drawcurves(i + Coowned.TableLeft, FilterPoint, f);
-                CurvePoints[i].Y = tmpY;
+                CurvePoints[i].Y = Drawcurves(i + Coowned.TableLeft, FilterPoint, f);
             }
         }
 
