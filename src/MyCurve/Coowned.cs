@@ -29,7 +29,7 @@ namespace WindowsTemplate.MyCurve
         public static Pen penFilterPoint_c4 = new Pen(Color.Orange, 1.5f);
         public static Pen pen_mouseOver = new Pen(Color.White, 1);
         public static Pen pen_DrawCurveOne = new Pen(Color.Orange, 1.5f);
-        public static Pen CurveColor = new Pen(Color.FromArgb(0, 160, 233), 2);
+        public static Pen penCurve = new Pen(Color.FromArgb(0, 160, 233), 2);
         public static Brush brush;
         public static Color shadowColor = Color.FromArgb(60, 255, 165, 0);
 

@@ -858,7 +858,7 @@ namespace WindowsTemplate.Page
             // the centre line.
             gp.TranslateTransform(0, Curve.Height / 2 + Coowned.TableCenterV - 1);
             gp.ScaleTransform(1, -1);
-            gp.DrawCurve(Coowned.CurveColor, CurvePoints);
+            gp.DrawCurve(Coowned.penCurve, CurvePoints);
             // The selected band's own curve is drawn last, on top of the summed response, using
             // the flipped transform.
             if (filterSelectedIdx >= 0 && filterSelectedIdx < FilterCount)
