@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
         {
             double _gain = filter.param.G;
             double _Q = filter.param.QS;
-            double _Sample = filter.param.F;
+            double _Freq = filter.param.F;
             //求另一个数，a1 a2  b1 b2 b3 
             if (_gain == 0)
             {
@@ -30,7 +30,7 @@ namespace WindowsTemplate.Page
             {
                 // Angular frequency of the filter centre at the fixed 96000 Hz rate. For example,
                 // 1000 Hz gives about 0.0654 rad.
-                w0 = _Sample * (2 * Math.PI / 96000);
+                w0 = _Freq * (2 * Math.PI / 96000);
                 // Gain is stored with an offset of 200, and 400 units make one decade of the A
                 // factor. For example, G = 240 gives temp = 0.1 and temp_A ≈ 1.259.
                 temp = (_gain - 200) / 400;
@@ -139,44 +139,44 @@ namespace WindowsTemplate.Page
             float mydb = 0;
             float mydb_temp = 0;
 
-            float testf = cFilter.param.F;
-            float testx;
+            float cutoff = cFilter.param.F;
+            float freq;
 
             // 求出当前点对应的频率
             if (x < (57.0f))
-                testx = GetFreq_byX(x) / 10.0f;
+                freq = GetFreq_byX(x) / 10.0f;
             else
-                testx = GetFreq_byX(x);
+                freq = GetFreq_byX(x);
 
             // The evaluation frequency uses 2.5·π, while the cutoff below uses 2·π. The plotted
             // shape depends on this ratio, so change both together.
-            temp_lw_f = (float)(2.5 * PI * testx / FS);
+            temp_lw_f = (float)(2.5 * PI * freq / FS);
             float temp_lw_f_sin = (float)Math.Sin(temp_lw_f);
             float temp_lw_f_cos = (float)Math.Cos(temp_lw_f);
 
-            float tmdb, t2mdb;
+            float cutoff_sin, cutoff_cos;
             float aa1;
-            float test;
+            float fpq;
 
-            temp_lw_f = (float)(2 * PI * testf / FS);
-            tmdb = (float)Math.Sin(temp_lw_f);
-            t2mdb = (float)Math.Cos(temp_lw_f);  //t2mdb 只用来临时存储cos的值
+            temp_lw_f = (float)(2 * PI * cutoff / FS);
+            cutoff_sin = (float)Math.Sin(temp_lw_f);
+            cutoff_cos = (float)Math.Cos(temp_lw_f);  //cutoff_cos 只用来临时存储cos的值
 
             // FP_Q[t, r, i] holds up to four section values for one slope setting. The first zero
             // ends the list. Each section's response is added in the display scale, so the
             // sections act as a cascade.
             for (int i = 0; i < 4; i++)
             {
-                test = (float)FP_Q[t, r, i];
+                fpq = (float)FP_Q[t, r, i];
 
-                if (test == 0)
+                if (fpq == 0)
                     break;
 
-                aa1 = (float)(1.0 / (1 + test * tmdb));  
+                aa1 = (float)(1.0 / (1 + fpq * cutoff_sin));  
 
                 // At 20 Hz or below the section becomes a pass-through (numerator equal to
                 // denominator), so the HPF draws flat.
-                if (testf <= 20.0f)
+                if (cutoff <= 20.0f)
                 {
                     temp_hd_a0 = 0;
                     temp_hd_a1 = 0;
@@ -188,11 +188,11 @@ namespace WindowsTemplate.Page
                 else
                 {
                     //HPF的系数
-                    temp_hd_a0 = (-2) * t2mdb * aa1;
-                    temp_hd_a1 = (1 - test * tmdb) * aa1;
-                    temp_hd_a2 = (float)((1 + t2mdb) * aa1 / 2.0);
+                    temp_hd_a0 = (-2) * cutoff_cos * aa1;
+                    temp_hd_a1 = (1 - fpq * cutoff_sin) * aa1;
+                    temp_hd_a2 = (float)((1 + cutoff_cos) * aa1 / 2.0);
 
-                    temp_hd_b0 = (-1.0f) * (1 + t2mdb) * aa1;
+                    temp_hd_b0 = (-1.0f) * (1 + cutoff_cos) * aa1;
                     temp_hd_b1 = temp_hd_a2;
                 }
 
@@ -221,42 +221,42 @@ namespace WindowsTemplate.Page
             float mydb = 0;
             float mydb_temp = 0;
 
-            float testf = cFilter.param.F;
-            float testx;
+            float cutoff = cFilter.param.F;
+            float freq;
 
             // 求出当前点对应的频率
             if (x < (57.0f))
-                testx = GetFreq_byX(x) / 10.0f;
+                freq = GetFreq_byX(x) / 10.0f;
             else
-                testx = GetFreq_byX(x);
+                freq = GetFreq_byX(x);
 
             float wn_cof = 1.8f;
 
             // The evaluation frequency here uses 1.8·π, while the cutoff uses 2·π. This factor
             // shapes the drawn LPF, so keep it paired with the cutoff formula.
-            temp_lw_f = (float)(wn_cof*PI*testx / FS);
+            temp_lw_f = (float)(wn_cof*PI*freq / FS);
             float temp_lw_f_sin = (float)Math.Sin(temp_lw_f);
             float temp_lw_f_cos = (float)Math.Cos(temp_lw_f);
                        
-            float tmdb, t2mdb;
+            float cutoff_sin, cutoff_cos;
             float aa1;
-            float test;
+            float fpq;
 
-            temp_lw_f = (float)(2 * PI * testf / FS);
-            tmdb = (float)Math.Sin(temp_lw_f);
-            t2mdb = (float)Math.Cos(temp_lw_f);  //t2mdb 只用来临时存储cos的值
+            temp_lw_f = (float)(2 * PI * cutoff / FS);
+            cutoff_sin = (float)Math.Sin(temp_lw_f);
+            cutoff_cos = (float)Math.Cos(temp_lw_f);  //cutoff_cos 只用来临时存储cos的值
 
             for (int i = 0; i < 4; i++)
             {
-                test = (float)FP_Q[t, r, i];
+                fpq = (float)FP_Q[t, r, i];
 
-                if (test == 0)
+                if (fpq == 0)
                     break;
 
-                aa1 = (float)(1.0 / (1 + test * tmdb));
+                aa1 = (float)(1.0 / (1 + fpq * cutoff_sin));
 
                 // At 20000 Hz or above the section becomes a pass-through, so the LPF draws flat.
-                if (testf >= 20000.0f)
+                if (cutoff >= 20000.0f)
                 {
                     temp_hd_a0 = 0;
                     temp_hd_a1 = 0;
@@ -268,11 +268,11 @@ namespace WindowsTemplate.Page
                 else
                 {
                     //LPF的系数
-                    temp_hd_a0 = (-2) * t2mdb * aa1;
-                    temp_hd_a1 = (1 - test * tmdb) * aa1;
-                    temp_hd_a2 = (float)((1 - t2mdb) * aa1 / 2.0);
+                    temp_hd_a0 = (-2) * cutoff_cos * aa1;
+                    temp_hd_a1 = (1 - fpq * cutoff_sin) * aa1;
+                    temp_hd_a2 = (float)((1 - cutoff_cos) * aa1 / 2.0);
 
-                    temp_hd_b0 = (1 - t2mdb) * aa1;
+                    temp_hd_b0 = (1 - cutoff_cos) * aa1;
                     temp_hd_b1 = temp_hd_a2;
                 }
 

@@ -585,13 +585,13 @@ namespace WindowsTemplate.Page
                     // The selected point pulses: each paint moves the phase by 0.3 rad, the ring
                     // grows and shrinks by up to 2 px, and the alpha of the highlight curve
                     // follows the same sine.
-                    float pIdx = (float)System.Math.Sin(FilterSeletedShowRate);
+                    float pulse = (float)System.Math.Sin(FilterSeletedShowRate);
                     FilterSeletedShowRate += 0.3f;
-                    rtC4.Inflate(pIdx * 2, pIdx * 2);
+                    rtC4.Inflate(pulse * 2, pulse * 2);
                     gp.DrawEllipse(Coowned.penFilterPoint_c4, rtC4);
                     // Alpha here is 120 - sin * 120. It stays within 0..240 only because sin is
                     // within -1..1.
-                    Coowned.pen_DrawCurveOne.Color = Color.FromArgb((int)(120 - pIdx * 120), Coowned.pen_DrawCurveOne.Color);
+                    Coowned.pen_DrawCurveOne.Color = Color.FromArgb((int)(120 - pulse * 120), Coowned.pen_DrawCurveOne.Color);
                     DrawFilterPointInfo(gp, filters[i], i);
                 }
                 else if (i == filterOverIdx)
