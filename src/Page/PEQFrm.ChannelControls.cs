@@ -692,18 +692,18 @@ namespace WindowsTemplate.Page
                 e.Handled = true;
                 // The text is multiplied by 10 so it matches the tenth-unit Q table. Values of
                 // 27.0 or more jump to 28.852.
-                double QQQQ = Convert.ToDouble(TextBox.Text) * 10;
-                if (QQQQ <= 4.04)
-                    QQQQ = 4.04;
-                else if (QQQQ >= 270.0)
-                    QQQQ = 288.52;
+                double Qx10 = Convert.ToDouble(TextBox.Text) * 10;
+                if (Qx10 <= 4.04)
+                    Qx10 = 4.04;
+                else if (Qx10 >= 270.0)
+                    Qx10 = 288.52;
 
                 // The first entry not above the target wins, so m_nQ has to be in descending order
                 // for the nearest lower step to be picked. The table index becomes the device Q,
                 // and QS = 295 - index.
                 for (int i = 0; i <= MyCurve.Coowned.m_nQ.Length - 1; i++)
                 {
-                    if (Coowned.m_nQ[i] <= QQQQ)
+                    if (Coowned.m_nQ[i] <= Qx10)
                     {
                         filters[filterSelectedIdx].param.QS = i * -1 + 295;
                         Q_EQ.Text = (Coowned.m_nQ[i] / 10.0).ToString();
