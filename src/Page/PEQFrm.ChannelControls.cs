@@ -16,7 +16,7 @@ namespace WindowsTemplate.Page
         {
             double _gain = filter.param.G;
             double _Q = filter.param.QS;
-            double _Sample = filter.param.F;
+            double _Freq = filter.param.F;
             //求另一个数，a1 a2  b1 b2 b3 
             if (_gain == 0)
             {
@@ -30,7 +30,7 @@ namespace WindowsTemplate.Page
             {
                 // Angular frequency of the filter centre at the fixed 96000 Hz rate. For example,
                 // 1000 Hz gives about 0.0654 rad.
-                w0 = _Sample * (2 * Math.PI / 96000);
+                w0 = _Freq * (2 * Math.PI / 96000);
                 // Gain is stored with an offset of 200, and 400 units make one decade of the A
                 // factor. For example, G = 240 gives temp = 0.1 and temp_A ≈ 1.259.
                 temp = (_gain - 200) / 400;
@@ -72,7 +72,7 @@ namespace WindowsTemplate.Page
 
             // EE is the linear magnitude |H| at this column. If A and B are both zero, the
             // division gives infinity or NaN.
-            EE = (double)Math.Sqrt((C * C + D * D) / (A * A + B * B));
+            EE = Math.Sqrt((C * C + D * D) / (A * A + B * B));
             // The two 60s cancel, so G = log10(EE) * (point height above centre) + centre. For
             // example, EE = 10 with the point 30 px above centre puts the curve 30 px above
             // centre. The curve's peak therefore scales with the dragged point.
@@ -139,44 +139,44 @@ namespace WindowsTemplate.Page
             float mydb = 0;
             float mydb_temp = 0;
 
-            float testf = cFilter.param.F;
-            float testx;
+            float cutoff = cFilter.param.F;
+            float freq;
 
             // 求出当前点对应的频率
             if (x < (57.0f))
-                testx = GetFreq_byX(x) / 10.0f;
+                freq = GetFreq_byX(x) / 10.0f;
             else
-                testx = GetFreq_byX(x);
+                freq = GetFreq_byX(x);
 
             // The evaluation frequency uses 2.5·π, while the cutoff below uses 2·π. The plotted
             // shape depends on this ratio, so change both together.
-            temp_lw_f = (float)(2.5 * PI * testx / FS);
+            temp_lw_f = (float)(2.5 * PI * freq / FS);
             float temp_lw_f_sin = (float)Math.Sin(temp_lw_f);
             float temp_lw_f_cos = (float)Math.Cos(temp_lw_f);
 
-            float tmdb, t2mdb;
+            float cutoff_sin, cutoff_cos;
             float aa1;
-            float test;
+            float fpq;
 
-            temp_lw_f = (float)(2 * PI * testf / FS);
-            tmdb = (float)Math.Sin(temp_lw_f);
-            t2mdb = (float)Math.Cos(temp_lw_f);  //t2mdb 只用来临时存储cos的值
+            temp_lw_f = (float)(2 * PI * cutoff / FS);
+            cutoff_sin = (float)Math.Sin(temp_lw_f);
+            cutoff_cos = (float)Math.Cos(temp_lw_f);  //cutoff_cos 只用来临时存储cos的值
 
             // FP_Q[t, r, i] holds up to four section values for one slope setting. The first zero
             // ends the list. Each section's response is added in the display scale, so the
             // sections act as a cascade.
             for (int i = 0; i < 4; i++)
             {
-                test = (float)FP_Q[t, r, i];
+                fpq = (float)FP_Q[t, r, i];
 
-                if (test == 0)
+                if (fpq == 0)
                     break;
 
-                aa1 = (float)(1.0 / (1 + test * tmdb));  
+                aa1 = (float)(1.0 / (1 + fpq * cutoff_sin));  
 
                 // At 20 Hz or below the section becomes a pass-through (numerator equal to
                 // denominator), so the HPF draws flat.
-                if (testf <= 20.0f)
+                if (cutoff <= 20.0f)
                 {
                     temp_hd_a0 = 0;
                     temp_hd_a1 = 0;
@@ -188,11 +188,11 @@ namespace WindowsTemplate.Page
                 else
                 {
                     //HPF的系数
-                    temp_hd_a0 = (-2) * t2mdb * aa1;
-                    temp_hd_a1 = (1 - test * tmdb) * aa1;
-                    temp_hd_a2 = (float)((1 + t2mdb) * aa1 / 2.0);
+                    temp_hd_a0 = (-2) * cutoff_cos * aa1;
+                    temp_hd_a1 = (1 - fpq * cutoff_sin) * aa1;
+                    temp_hd_a2 = (float)((1 + cutoff_cos) * aa1 / 2.0);
 
-                    temp_hd_b0 = (-1.0f) * (1 + t2mdb) * aa1;
+                    temp_hd_b0 = (-1.0f) * (1 + cutoff_cos) * aa1;
                     temp_hd_b1 = temp_hd_a2;
                 }
 
@@ -221,42 +221,42 @@ namespace WindowsTemplate.Page
             float mydb = 0;
             float mydb_temp = 0;
 
-            float testf = cFilter.param.F;
-            float testx;
+            float cutoff = cFilter.param.F;
+            float freq;
 
             // 求出当前点对应的频率
             if (x < (57.0f))
-                testx = GetFreq_byX(x) / 10.0f;
+                freq = GetFreq_byX(x) / 10.0f;
             else
-                testx = GetFreq_byX(x);
+                freq = GetFreq_byX(x);
 
             float wn_cof = 1.8f;
 
             // The evaluation frequency here uses 1.8·π, while the cutoff uses 2·π. This factor
             // shapes the drawn LPF, so keep it paired with the cutoff formula.
-            temp_lw_f = (float)(wn_cof*PI*testx / FS);
+            temp_lw_f = (float)(wn_cof*PI*freq / FS);
             float temp_lw_f_sin = (float)Math.Sin(temp_lw_f);
             float temp_lw_f_cos = (float)Math.Cos(temp_lw_f);
                        
-            float tmdb, t2mdb;
+            float cutoff_sin, cutoff_cos;
             float aa1;
-            float test;
+            float fpq;
 
-            temp_lw_f = (float)(2 * PI * testf / FS);
-            tmdb = (float)Math.Sin(temp_lw_f);
-            t2mdb = (float)Math.Cos(temp_lw_f);  //t2mdb 只用来临时存储cos的值
+            temp_lw_f = (float)(2 * PI * cutoff / FS);
+            cutoff_sin = (float)Math.Sin(temp_lw_f);
+            cutoff_cos = (float)Math.Cos(temp_lw_f);  //cutoff_cos 只用来临时存储cos的值
 
             for (int i = 0; i < 4; i++)
             {
-                test = (float)FP_Q[t, r, i];
+                fpq = (float)FP_Q[t, r, i];
 
-                if (test == 0)
+                if (fpq == 0)
                     break;
 
-                aa1 = (float)(1.0 / (1 + test * tmdb));
+                aa1 = (float)(1.0 / (1 + fpq * cutoff_sin));
 
                 // At 20000 Hz or above the section becomes a pass-through, so the LPF draws flat.
-                if (testf >= 20000.0f)
+                if (cutoff >= 20000.0f)
                 {
                     temp_hd_a0 = 0;
                     temp_hd_a1 = 0;
@@ -268,11 +268,11 @@ namespace WindowsTemplate.Page
                 else
                 {
                     //LPF的系数
-                    temp_hd_a0 = (-2) * t2mdb * aa1;
-                    temp_hd_a1 = (1 - test * tmdb) * aa1;
-                    temp_hd_a2 = (float)((1 - t2mdb) * aa1 / 2.0);
+                    temp_hd_a0 = (-2) * cutoff_cos * aa1;
+                    temp_hd_a1 = (1 - fpq * cutoff_sin) * aa1;
+                    temp_hd_a2 = (float)((1 - cutoff_cos) * aa1 / 2.0);
 
-                    temp_hd_b0 = (1 - t2mdb) * aa1;
+                    temp_hd_b0 = (1 - cutoff_cos) * aa1;
                     temp_hd_b1 = temp_hd_a2;
                 }
 
@@ -380,11 +380,11 @@ namespace WindowsTemplate.Page
             LPF_Freq.Text = "20000";
             Bt_HPF.Text = hpfstr + 20;
             Bt_LPF.Text = lpfstr + 20000;
-            this.filterSelectedIdx = 32;  //this is for refresh the number
+            this.filterSelectedIdx = FilterIndex_HPF;  //this is for refresh the number
             this.filter_hpf.param.F = 20f;
             this.filter_hpf.SetArea(this.Curve, GetX_byFreq(20f), GetY_byGain(0f));
 
-            this.filterSelectedIdx = 31;  //this is for refresh the number
+            this.filterSelectedIdx = FilterIndex_LPF;  //this is for refresh the number
             this.filter_lpf.param.F = 20000;
             this.filter_lpf.SetArea(this.Curve, GetX_byFreq(20000f), GetY_byGain(0f));
             this.Curve.Invalidate();
@@ -692,18 +692,18 @@ namespace WindowsTemplate.Page
                 e.Handled = true;
                 // The text is multiplied by 10 so it matches the tenth-unit Q table. Values of
                 // 27.0 or more jump to 28.852.
-                double QQQQ = Convert.ToDouble(TextBox.Text) * 10;
-                if (QQQQ <= 4.04)
-                    QQQQ = 4.04;
-                else if (QQQQ >= 270.0)
-                    QQQQ = 288.52;
+                double Qx10 = Convert.ToDouble(TextBox.Text) * 10;
+                if (Qx10 <= 4.04)
+                    Qx10 = 4.04;
+                else if (Qx10 >= 270.0)
+                    Qx10 = 288.52;
 
                 // The first entry not above the target wins, so m_nQ has to be in descending order
                 // for the nearest lower step to be picked. The table index becomes the device Q,
                 // and QS = 295 - index.
                 for (int i = 0; i <= MyCurve.Coowned.m_nQ.Length - 1; i++)
                 {
-                    if (Coowned.m_nQ[i] <= QQQQ)
+                    if (Coowned.m_nQ[i] <= Qx10)
                     {
                         filters[filterSelectedIdx].param.QS = i * -1 + 295;
                         Q_EQ.Text = (Coowned.m_nQ[i] / 10.0).ToString();
