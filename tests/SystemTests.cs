@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -325,6 +326,25 @@ namespace WindowsTemplate.Tests
                 Assert.Equal(updates + 1, d.FirmwareUpdates);
             }
             Assert.False(Amps.Usb.BootloaderMode);
+        }
+
+        [Fact]
+        public void TheUpdateTabShowsAgainAfterAnotherTab()
+        {
+            Connect(3);
+            OpenTab(SystemSetFrm.Instance.Update);
+            OpenTab(SystemSetFrm.Instance.Password);
+            OpenTab(SystemSetFrm.Instance.Update);
+            // Open File's white caption, as the screen shows it.
+            Eventually(() => Ui(() =>
+            {
+                Label b = UpdateFrm.Instance.Bt_OpenFile;
+                Rectangle r = b.RectangleToScreen(b.ClientRectangle);
+                using Bitmap shot = new Bitmap(r.Width, r.Height);
+                using (Graphics g = Graphics.FromImage(shot))
+                    g.CopyFromScreen(r.Location, Point.Empty, r.Size);
+                return Enumerable.Range(0, r.Width * r.Height).Select(i => shot.GetPixel(i % r.Width, i / r.Width)).Any(c => c.R > 200 && c.G > 200 && c.B > 200);
+            }));
         }
 
         [Fact]

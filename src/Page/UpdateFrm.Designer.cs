@@ -24,7 +24,6 @@ namespace WindowsTemplate.Page
             this.rtb_Log = new System.Windows.Forms.RichTextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.PB_DownloadProgress = new System.Windows.Forms.ProgressBar();
-            this.wPanel2 = new WindowsTemplate.MyControl.Panel.WPanel();
             this.wPanel1.SuspendLayout();
             this.wPanel3.SuspendLayout();
             this.SuspendLayout();
@@ -124,13 +123,6 @@ namespace WindowsTemplate.Page
             this.PB_DownloadProgress.Size = new System.Drawing.Size(254, 12);
             this.PB_DownloadProgress.TabIndex = 16;
             // 
-            // wPanel2
-            // 
-            this.wPanel2.Location = new System.Drawing.Point(0, 0);
-            this.wPanel2.Name = "wPanel2";
-            this.wPanel2.Size = new System.Drawing.Size(990, 660);
-            this.wPanel2.TabIndex = 2;
-            // 
             // UpdateFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -138,7 +130,6 @@ namespace WindowsTemplate.Page
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(17)))), ((int)(((byte)(23)))));
             this.ClientSize = new System.Drawing.Size(990, 660);
             this.Controls.Add(this.wPanel1);
-            this.Controls.Add(this.wPanel2);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "UpdateFrm";
             this.Text = "UpdateFrm";
@@ -157,6 +148,5 @@ namespace WindowsTemplate.Page
         private System.Windows.Forms.RichTextBox rtb_Log;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.ProgressBar PB_DownloadProgress;
-        private WindowsTemplate.MyControl.Panel.WPanel wPanel2;
     }
 }
